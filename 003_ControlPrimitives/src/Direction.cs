@@ -1,0 +1,11 @@
+namespace ControlPrimitives
+{
+	/// <summary>
+	/// Sense of travel, normal or inverted.
+	/// </summary>
+	public enum Direction
+	{
+		Forward,
+		Reverse
+	}
+}
