@@ -101,7 +101,7 @@ namespace ControlLib
       lblLabel.Location = new Point(8, 8);
       lblLabel.Name = "lblLabel";
 
-      lblLabel.AutoSize = AutoSizers.Size;
+      lblLabel.AutoSize = AutoSizers.All;
 
       lblLabel.Text = "Label";
       // The label is given this control as its parent object. It is drawn in OnPaint rather than

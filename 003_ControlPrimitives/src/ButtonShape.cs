@@ -8,6 +8,12 @@ namespace ControlPrimitives
 		Rectangle,
 		ObRound,
 		Tactile,
-		Flat
+		Flat,
+		// Names the panels' designer code uses for the same shapes.
+		Rectangular = Rectangle,
+		Square = ObRound,
+		Round = ObRound,
+		LEDBar = ObRound,
+		Ellipse = ObRound
 	}
 }

@@ -13,6 +13,15 @@ namespace ControlPrimitives
 		/// </summary>
 		ButtonPress,
 		Led,
-		TextOnly
+		TextOnly,
+		// Names the panels' designer code uses for the same styles.
+		Color = Led,
+		Solid = Led,
+		Fixed = Led,
+		OnWhenUp = Led,
+		SimpleCheck = Led,
+		Shaded = ButtonPress,
+		ColourAndLegend = ButtonPress,
+		Legend = TextOnly
 	}
 }

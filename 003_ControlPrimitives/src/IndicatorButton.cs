@@ -376,7 +376,7 @@ namespace ControlPrimitives
         {
             get
             {
-                if (_checkedStyle != CheckedStyle.Button)
+                if (_checkedStyle != CheckedStyle.ButtonPress)
                     return _buttonDrawDown;
                 else
                     return _buttonDrawDown || _checked;

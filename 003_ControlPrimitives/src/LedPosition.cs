@@ -8,6 +8,12 @@ namespace ControlPrimitives
 		Left,
 		Right,
 		Top,
-		Bottom
+		Bottom,
+		// Names the panels' designer code uses for the same positions.
+		Centered = Right,
+		BottomLeft = Right,
+		Inside = Left,
+		TopLeft = Top,
+		SurroundBottom = Bottom
 	}
 }

@@ -6,6 +6,9 @@ namespace ControlPrimitives
 	public enum LedShape
 	{
 		Rectangle,
-		Ellipse
+		Ellipse,
+		// Names the panels' designer code uses for the same shape.
+		Circle = Ellipse,
+		Round = Ellipse
 	}
 }

@@ -295,6 +295,19 @@ namespace PodConst
 			DspNetPlusTest = 2021,
 			Sentinel = 2411,
 			Qflex16LSMaster = 3262,
+			PcmImpulseSeries_PZG_A_4_Outputs = Gap4OutPridetec,
+			PcmSeries_PZGA_OneFourOut = Gap4OutNetPridetec,
+			PCM3xxxPZG1 = Gap4OutStandard,
+			PCM4xxxPZM = Gap4OutProd,
+			PcmImpulseSeries_PZG_A_6_Outputs = Gap6OutPridetec,
+			PcmSeries_PZGA_OneSixOut = Gap6OutNetPridetec,
+			PCM3xxxPZG2 = Gap6OutStandard,
+			PCM4xxxPZM2 = Gap6OutNetStandardEvtalin,
+			PCM3xxxPZG3 = Gap6OutWeldeVan,
+			PCM4xxxPZM3 = Gap6OutNetWeldeVan,
+			BOUND_TEST_SET = SharcPodTest,
+			EXIT_POD = SharcPod,
+			BOUND_TEST_SET_NO_RESET = SharcPodTestJig,
 		}
 
 		[Flags]
@@ -317,7 +330,11 @@ namespace PodConst
 			CancelledByUser,
 			CancelledLowMemory,
 			CompletedOk,
-			Failed
+			Failed,
+			FirmwareLoaded = CompletedOk,
+			Completed = CompletedOk,
+			NoChange = CancelledByUser,
+			Aborted = CancelledByUser
 		}
 
 		public enum OutputTypes
@@ -345,7 +362,7 @@ namespace PodConst
 		private const byte HOVER_OFFSET = 20;
 		private const byte MAX_COLOR_BYTE = 235;
 
-		private static byte ToHoverByte(byte colorByte, bool subtle = false)
+		internal static byte ToHoverByte(byte colorByte, bool subtle = false)
 		{
 			var OFFSET = subtle ? 10 : HOVER_OFFSET;
 			if (colorByte >= MAX_COLOR_BYTE)

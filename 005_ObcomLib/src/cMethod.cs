@@ -866,7 +866,9 @@ namespace ObcomLib
     public enum MethodTypes
     {
       Device,
-      Control
+      Control,
+      None,
+      Normal = Device
     }
     #endregion Enum
   }

@@ -580,7 +580,8 @@ namespace ObcomLib
             }
             else if (methodType == cMethod.MethodTypes.Control)
             {
-                _methods[methodKey] = new cControlMethod(this, methodKey, obcomType);
+                _methods[methodKey] = new cControlMethod(this, methodKey, obcomType, serialize, inPreset,
+                                                         syncFromDevice, scanRate, getAssignmentType, alwaysSync, objectNumber, _objectNumber);
                 newMethod = true;
                 _methods[methodKey].MethodChanged += this.MethodChange;
             }

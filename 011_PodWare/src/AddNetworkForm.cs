@@ -258,7 +258,7 @@ namespace PodWare
                                 catch (NullReferenceException) {}
                                 catch (Exception ex)
                                 {
-                                    PodConst.PodConst.TraceWriteLine(ex.ToString());
+                                    PodConst.TraceWriteLine(ex.ToString());
                                 }
                             }
                         }
@@ -268,7 +268,7 @@ namespace PodWare
             }
             catch (Exception ex) // this should not happen
             {
-                PodConst.PodConst.TraceWriteLine(ex.ToString()); 
+                PodConst.TraceWriteLine(ex.ToString()); 
             }
 
             // This must be first to ensure each valid com port is added before any other port

@@ -8,7 +8,6 @@ using System.Text;
 using System.Windows.Forms;
 using PodConst;
 using SystemLogging;
-using TransparentDialogs;
 
 namespace SystemLogging
 {
