@@ -1,17 +1,23 @@
 using System;
+using System.Configuration;
 using System.Drawing;
+using System.Linq;
 using System.Windows.Forms;
 using Branding;
+using StackLib;
+using SystemLogging;
 
 namespace PodWare
 {
     /// <summary>
     /// PodWare's main window: titled and themed after the brand that the authorisation code
-    /// selects.
+    /// selects, with the networks and the devices found on them.
     /// </summary>
     public class MainForm : Form
     {
         private readonly MainMenu _mainMenu = new MainMenu();
+        private readonly ListView _devices = new ListView();
+        private cStackDebugWindow _stackDebugWindow;
 
         public MainForm(string authorisationCode)
         {
@@ -23,17 +29,167 @@ namespace PodWare
             if (!Enum.TryParse(Brand.ToString(), out theme))
                 theme = Themes.None;
             ThemeData = new cThemes(theme).ThemeData;
+            VirtualNets = new VirtualNetCollection();
 
             Text = cBranding.GetAppTitle(password);
             Name = "MainForm";
             ClientSize = new Size(640, 400);
             BackColor = ThemeData.ColorPanelGradientStart;
             _mainMenu.MenuItems.Add("&File").MenuItems.Add("E&xit", (sender, e) => Close());
+            MenuItem networks = _mainMenu.MenuItems.Add("&Networks");
+            networks.MenuItems.Add("&Add network...", (sender, e) => ShowAddNetwork());
+            networks.MenuItems.Add("Network &properties...", (sender, e) => ShowNetworkProperties());
+            networks.MenuItems.Add("&Stack debug window", (sender, e) => ShowStackDebugWindow());
             Menu = _mainMenu;
+
+            _devices.Dock = DockStyle.Fill;
+            _devices.View = View.Details;
+            _devices.FullRowSelect = true;
+            foreach (string column in new[] { "Name", "Model", "Handle", "Firmware version", "Network" })
+                _devices.Columns.Add(column, 120);
+            Controls.Add(_devices);
         }
 
         public cBranding.AudioBrands Brand { get; private set; }
 
         public sTheme ThemeData { get; private set; }
+
+        public VirtualNetCollection VirtualNets { get; private set; }
+
+        public ListView Devices
+        {
+            get { return _devices; }
+        }
+
+        /// <summary>
+        /// Handles AddNetworkForm.AddNetwork: connects the network, then locates its devices. The
+        /// addresses Ethernet and Dante networks reach come from the program's settings.
+        /// </summary>
+        public void AddNetwork(string port, string ipAddress, string netname, NetworkTransportTypes transportMode)
+        {
+            if (transportMode == NetworkTransportTypes.Ethernet)
+            {
+                netname = "Ethernet";
+                port = ConfigurationManager.AppSettings["EthernetPort"];
+                ipAddress = ConfigurationManager.AppSettings["EthernetAddress"];
+            }
+            else if (transportMode == NetworkTransportTypes.Dante)
+            {
+                ipAddress = ConfigurationManager.AppSettings["DanteAddress"];
+            }
+            var vnet = new cVirtualNet(netname, port, ipAddress, transportMode);
+            VirtualNets.Add(vnet);
+            bool connected = vnet.Connect();
+            SystemLog.AddNetworkEvent(netname, port, connected ? EventState.Online : EventState.Offline);
+            if (connected)
+                LocateDevices(vnet, EventArgs.Empty);
+        }
+
+        /// <summary>
+        /// Handles NetworkProperties.LocateDevices, whose sender is the network to search.
+        /// </summary>
+        public void LocateDevices(object sender, EventArgs e)
+        {
+            cNetwork network = ((cVirtualNet)sender).AssignedNetwork;
+            if (network == null)
+                return;
+            var before = network.NetNodes;
+            Cursor = Cursors.WaitCursor;
+            network.LocateDevices();
+            Cursor = Cursors.Default;
+            foreach (cNetNode node in network.NetNodes.Except(before))
+                LogDevice(node, "Online");
+            foreach (cNetNode node in before.Except(network.NetNodes))
+                LogDevice(node, "Offline");
+            ShowDevices();
+        }
+
+        protected override void OnFormClosed(FormClosedEventArgs e)
+        {
+            foreach (cVirtualNet vnet in VirtualNets.Where(vnet => vnet.OnlineToDevices))
+            {
+                foreach (cNetNode node in vnet.AssignedNetwork.NetNodes)
+                    LogDevice(node, "Offline");
+                vnet.Disconnect();
+                SystemLog.AddNetworkEvent(vnet.Networkname, vnet.Portname, EventState.Offline);
+            }
+            base.OnFormClosed(e);
+        }
+
+        private void ShowAddNetwork()
+        {
+            bool hasEthernet = VirtualNets.Any(vnet => vnet.NetTransportType == NetworkTransportTypes.Ethernet);
+            using (var form = new AddNetworkForm(VirtualNets, hasEthernet))
+            {
+                form.AddNetwork += AddNetwork;
+                form.ShowDialog(this);
+            }
+        }
+
+        private void ShowNetworkProperties()
+        {
+            if (VirtualNets.Count == 0)
+                return;
+            using (var form = new NetworkProperties(VirtualNets[VirtualNets.Count - 1], VirtualNets))
+            {
+                form.LocateDevices += LocateDevices;
+                form.NetworkPortChanged += NetworkPortChanged;
+                form.ShowDialog(this);
+            }
+        }
+
+        /// <summary>
+        /// Moves the dialog's network, the last one added, to the port chosen there and connects
+        /// it, unless it is connected already.
+        /// </summary>
+        private void NetworkPortChanged(object sender, EventArgs e)
+        {
+            var form = (NetworkProperties)sender;
+            cVirtualNet vnet = form.Vnet;
+            if (vnet.OnlineToDevices)
+                return;
+            vnet.Portname = form.NewPortChannel;
+            if (vnet.Connect())
+            {
+                SystemLog.AddNetworkEvent(vnet.Networkname, vnet.Portname, EventState.Online);
+                LocateDevices(vnet, EventArgs.Empty);
+            }
+        }
+
+        private void ShowStackDebugWindow()
+        {
+            if (_stackDebugWindow == null || _stackDebugWindow.IsDisposed)
+            {
+                var window = new cStackDebugWindow();
+                // Queued to the window's thread: the network's threads must not wait for the UI.
+                Action<string> addText = text => window.BeginInvoke((MethodInvoker)(() => window.AddText(text + "\n")));
+                cNetwork.TrafficText += addText;
+                window.FormClosed += (sender, e) => cNetwork.TrafficText -= addText;
+                _stackDebugWindow = window;
+            }
+            _stackDebugWindow.Show();
+            _stackDebugWindow.Activate();
+        }
+
+        private void ShowDevices()
+        {
+            _devices.Items.Clear();
+            foreach (cVirtualNet vnet in VirtualNets.Where(vnet => vnet.OnlineToDevices))
+            {
+                foreach (cNetNode node in vnet.AssignedNetwork.NetNodes)
+                {
+                    _devices.Items.Add(new ListViewItem(new[]
+                    {
+                        node.Name, node.Model.ToString(), (node.DeviceHandle >> 16).ToString("X4") + "H",
+                        (node.FirmwareVersion / 1000).ToString("0.000"), vnet.Networkname
+                    }));
+                }
+            }
+        }
+
+        private static void LogDevice(cNetNode node, string state)
+        {
+            SystemLog.AddDeviceLog(node.DeviceHandle, node.Network.Name, node.Model.ToString(), node.Name, node.FirmwareVersion, state);
+        }
     }
 }

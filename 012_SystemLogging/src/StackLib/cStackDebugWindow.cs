@@ -51,8 +51,8 @@ namespace StackLib
 					"smallIcon", System.Reflection.BindingFlags.NonPublic | 
 					System.Reflection.BindingFlags.Instance
 					);
-				// Get its actual value:
-				IDisposable value = fieldInfo.GetValue(this) as IDisposable;
+				// Get its actual value; Mono's Form has no such field:
+				IDisposable value = fieldInfo == null ? null : fieldInfo.GetValue(this) as IDisposable;
 				// If this value is a disposable object:
 				if(value != null)
 					// Dispose it yourself since the base Dispose method will forget to:

@@ -1,0 +1,301 @@
+// Stand-in for the audio DSP devices, which are not on this machine. It plays the devices named
+// on its command line on UDP at 127.0.0.1 and on serial lines (the program end of a socat pty
+// pair), and answers PodWare's real Obcom messages: the locate request, reads of a method (Honor)
+// and Sets, keeping a value for each object and method. It also takes FTP uploads, as an NGIN
+// device takes its firmware. It is not a device and does no audio processing.
+//
+// Usage: DeviceStandIn.exe LINE DEVICE... [LINE DEVICE...] [ftp:PORT]
+//   LINE   udp:PORT | serial:PATH
+//   DEVICE MODEL:ADDRESS:VERSION[:NAME], e.g. 1104:0x12:1130 (model number, device address,
+//          firmware version in thousandths)
+using System;
+using System.Collections.Generic;
+using System.IO;
+using System.Linq;
+using System.Net;
+using System.Net.Sockets;
+using System.Text;
+using System.Threading;
+using ObcomLib;
+
+namespace DeviceStandIn
+{
+	public class StandInDevice
+	{
+		private readonly Dictionary<ulong, sMsg> _values = new Dictionary<ulong, sMsg>();
+
+		public StandInDevice(string spec)
+		{
+			string[] parts = spec.Split(':');
+			Model = ushort.Parse(parts[0]);
+			Address = parts[1].StartsWith("0x") ? Convert.ToUInt16(parts[1], 16) : ushort.Parse(parts[1]);
+			Version = short.Parse(parts[2]);
+			string name = parts.Length > 3 ? parts[3] : "Device " + Address;
+			Handle = (uint)Address << 16;
+
+			Store(cNetworkMethods.Handle, DataTypes.Blob, 0, new[] { (byte)(Address >> 8), (byte)Address, (byte)(Model >> 8), (byte)Model });
+			Store(cNetworkMethods.Model, DataTypes.int16, (short)Model, null);
+			Store(cNetworkMethods.Version, DataTypes.int16, Version, null);
+			Store(cNetworkMethods.Name, DataTypes.Blob, 0, Encoding.ASCII.GetBytes(name));
+			// Device information: protocol word (dynamic and periodic assignments, multi-messages),
+			// device type, and no inputs, outputs or presets to describe.
+			var info = new byte[25];
+			info[0] = 0x81;
+			info[2] = (byte)(Model >> 8);
+			info[3] = (byte)Model;
+			Store(cNetworkMethods.DeviceInfo, DataTypes.Blob, 0, info);
+		}
+
+		public ushort Model { get; private set; }
+		public ushort Address { get; private set; }
+		public short Version { get; private set; }
+		public uint Handle { get; private set; }
+
+		/// <summary>
+		/// The answer of this device to one message, or null when it is not meant for it or needs
+		/// none: a Set stores the value, and a Set or a read (Honor) is answered with the stored
+		/// value (Ack), or Nak for a method that holds none.
+		/// </summary>
+		public sMsg? Answer(sMsg msg)
+		{
+			uint target = cObcom.GetDeviceHandle(msg.Destination);
+			bool locate = target == cObcom.uBroadcastHandle && msg.Mindex == cNetworkMethods.Handle && msg.MethodCode == eMethodCodes.Honor;
+			if ((target != Handle && !locate) || (msg.MethodCode != eMethodCodes.Set && msg.MethodCode != eMethodCodes.Honor))
+				return null;
+			uint objectNumber = cObcom.GetObjectNumber(msg.Destination);
+			ulong key = Key(objectNumber, msg);
+			sMsg value;
+			lock (_values)
+			{
+				if (msg.MethodCode == eMethodCodes.Set)
+					_values[key] = msg;
+				if (!_values.TryGetValue(key, out value))
+					return new sMsg(Handle | objectNumber, msg.Source, msg.Mindex, msg.Voice, msg.Layer, eMethodCodes.Nak, msg.DataType, 0, 0);
+			}
+			var answer = new sMsg(Handle | objectNumber, msg.Source, msg.Mindex, msg.Voice, msg.Layer, eMethodCodes.Ack, value.DataType, value.Parameter, 0);
+			if (value.DataType == DataTypes.Blob)
+			{
+				answer.Data = value.Data;
+				answer.Parameter = (short)value.Data.Length;
+			}
+			return answer;
+		}
+
+		private void Store(ushort mindex, DataTypes type, short parameter, byte[] data)
+		{
+			var msg = new sMsg(0, Handle | cObcom.DOM_ObjectNumber, mindex, 0, 0, eMethodCodes.Set, type, parameter, 0) { Data = data };
+			_values[Key(cObcom.DOM_ObjectNumber, msg)] = msg;
+		}
+
+		private static ulong Key(uint objectNumber, sMsg msg)
+		{
+			return ((ulong)objectNumber << 32) | cObcom.MakeMethodKey(msg.Mindex, msg.Voice, msg.Layer);
+		}
+	}
+
+	/// <summary>
+	/// The DOM methods PodWare reads when it locates a device.
+	/// </summary>
+	internal static class cNetworkMethods
+	{
+		public const ushort Handle = 0;
+		public const ushort Model = 1;
+		public const ushort Version = 2;
+		public const ushort Name = 4;
+		public const ushort DeviceInfo = 5;
+	}
+
+	/// <summary>
+	/// One UDP port or serial line and the devices on it.
+	/// </summary>
+	public class StandInLine : IDisposable
+	{
+		private readonly UdpClient _udp;
+		private readonly FileStream _serial;
+
+		public StandInLine(string spec)
+		{
+			Devices = new List<StandInDevice>();
+			if (spec.StartsWith("udp:"))
+				_udp = new UdpClient(new IPEndPoint(IPAddress.Loopback, int.Parse(spec.Substring(4))));
+			else
+				// Unbuffered: Mono's buffered FileStream writes what it has read back to the line.
+				_serial = new FileStream(spec.Substring(7), FileMode.Open, FileAccess.ReadWrite, FileShare.ReadWrite, 1);
+			Description = spec;
+			new Thread(Run) { IsBackground = true }.Start();
+		}
+
+		public string Description { get; private set; }
+		public List<StandInDevice> Devices { get; private set; }
+
+		public void Dispose()
+		{
+			if (_udp != null)
+				_udp.Close();
+			if (_serial != null)
+				_serial.Close();
+		}
+
+		private void Run()
+		{
+			try
+			{
+				while (true)
+				{
+					IPEndPoint from = null;
+					byte[] bytes = _udp != null ? _udp.Receive(ref from) : ReadFrame();
+					sMsg msg = cObcom.smsgBytesToMsg(bytes);
+					List<sMsg> parts = msg.MethodCode == eMethodCodes.MultiMessage ? cObcom.ExplodeMultimessage(msg) : new List<sMsg> { msg };
+					foreach (sMsg part in parts)
+					{
+						Console.WriteLine("{0} < {1:X8} > {2:X8} mindex {3} code {4} param {5}", Description, part.Source, part.Destination, part.Mindex, (int)part.MethodCode, part.Parameter);
+						foreach (sMsg answer in Devices.Select(device => device.Answer(part)).Where(answer => answer.HasValue).Select(answer => answer.Value).ToList())
+						{
+							byte[] reply = cObcom.abyMsgToBytes(answer);
+							if (_udp != null)
+								_udp.Send(reply, reply.Length, from);
+							else
+								WriteFrame(reply);
+						}
+					}
+				}
+			}
+			catch (Exception ex)
+			{
+				if (!(ex is ObjectDisposedException || ex is SocketException))
+					Console.WriteLine("{0}: {1}", Description, ex.Message);
+			}
+		}
+
+		private byte[] ReadFrame()
+		{
+			byte[] length = ReadExactly(2);
+			return ReadExactly((length[0] << 8) | length[1]);
+		}
+
+		private byte[] ReadExactly(int length)
+		{
+			var bytes = new byte[length];
+			for (int read = 0; read < length; )
+			{
+				int n = _serial.Read(bytes, read, length - read);
+				if (n <= 0)
+					throw new EndOfStreamException();
+				read += n;
+			}
+			return bytes;
+		}
+
+		private void WriteFrame(byte[] bytes)
+		{
+			_serial.Write(new[] { (byte)(bytes.Length >> 8), (byte)bytes.Length }, 0, 2);
+			_serial.Write(bytes, 0, bytes.Length);
+			_serial.Flush();
+		}
+	}
+
+	/// <summary>
+	/// The FTP server of an NGIN device: takes logins and stores uploaded files in Files.
+	/// </summary>
+	public class StandInFtpServer : IDisposable
+	{
+		private readonly TcpListener _listener;
+
+		public StandInFtpServer(int port)
+		{
+			Files = new Dictionary<string, byte[]>();
+			_listener = new TcpListener(IPAddress.Loopback, port);
+			_listener.Start();
+			new Thread(Run) { IsBackground = true }.Start();
+		}
+
+		public Dictionary<string, byte[]> Files { get; private set; }
+
+		public void Dispose()
+		{
+			_listener.Stop();
+		}
+
+		private void Run()
+		{
+			try
+			{
+				while (true)
+				{
+					TcpClient client = _listener.AcceptTcpClient();
+					new Thread(() => Serve(client)) { IsBackground = true }.Start();
+				}
+			}
+			catch (SocketException)
+			{
+			}
+		}
+
+		private void Serve(TcpClient client)
+		{
+			using (client)
+			using (var reader = new StreamReader(client.GetStream(), Encoding.ASCII))
+			using (var writer = new StreamWriter(client.GetStream(), Encoding.ASCII) { AutoFlush = true, NewLine = "\r\n" })
+			{
+				TcpListener data = null;
+				writer.WriteLine("220 Stand-in device ready");
+				string line;
+				while ((line = reader.ReadLine()) != null)
+				{
+					string command = line.Split(' ')[0].ToUpperInvariant();
+					string argument = line.Length > command.Length ? line.Substring(command.Length + 1) : "";
+					switch (command)
+					{
+						case "USER": writer.WriteLine("331 Password required"); break;
+						case "PASS": writer.WriteLine("230 Logged in"); break;
+						case "PWD": writer.WriteLine("257 \"/\""); break;
+						case "CWD": writer.WriteLine("250 OK"); break;
+						case "TYPE": case "OPTS": writer.WriteLine("200 OK"); break;
+						case "PASV":
+							data = new TcpListener(IPAddress.Loopback, 0);
+							data.Start();
+							int port = ((IPEndPoint)data.LocalEndpoint).Port;
+							writer.WriteLine("227 Entering Passive Mode (127,0,0,1,{0},{1})", port >> 8, port & 255);
+							break;
+						case "STOR":
+							writer.WriteLine("150 Receiving");
+							using (TcpClient connection = data.AcceptTcpClient())
+							using (var file = new MemoryStream())
+							{
+								connection.GetStream().CopyTo(file);
+								lock (Files)
+									Files[argument.TrimStart('/')] = file.ToArray();
+							}
+							data.Stop();
+							Console.WriteLine("ftp: stored {0}", argument);
+							writer.WriteLine("226 Stored");
+							break;
+						case "QUIT": writer.WriteLine("221 Bye"); return;
+						default: writer.WriteLine("502 Not implemented"); break;
+					}
+				}
+			}
+		}
+	}
+
+	public static class Program
+	{
+		public static void Main(string[] args)
+		{
+			var lines = new List<StandInLine>();
+			foreach (string arg in args)
+			{
+				if (arg.StartsWith("udp:") || arg.StartsWith("serial:"))
+					lines.Add(new StandInLine(arg));
+				else if (arg.StartsWith("ftp:"))
+					new StandInFtpServer(int.Parse(arg.Substring(4)));
+				else
+					lines.Last().Devices.Add(new StandInDevice(arg));
+			}
+			foreach (StandInLine line in lines)
+				foreach (StandInDevice device in line.Devices)
+					Console.WriteLine("{0}: model {1}, handle {2:X8}, version {3}", line.Description, device.Model, device.Handle, device.Version);
+			Thread.Sleep(Timeout.Infinite);
+		}
+	}
+}
