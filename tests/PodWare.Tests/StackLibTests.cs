@@ -55,6 +55,8 @@ namespace PodWare.Tests
         public void ComPortNetworkLocatesItsDevice()
         {
             string pcEnd = "/tmp/podware-test-pc", deviceEnd = "/tmp/podware-test-device";
+            File.Delete(pcEnd);
+            File.Delete(deviceEnd);
             using (Process socat = Process.Start("socat", "PTY,link=" + pcEnd + ",raw,echo=0 PTY,link=" + deviceEnd + ",raw,echo=0"))
             {
                 try
