@@ -70,6 +70,86 @@ namespace ControlLib
     public static string strSynchroniseAll { get { return "Synchronise all"; } }
   }
 
+  /// <summary>
+  /// Marks a panel that is shown inside another panel; nothing is called through it.
+  /// </summary>
+  public interface ISubPanel
+  {
+  }
+
+  /// <summary>
+  /// Object numbers of the hideable sections, as int constants: the check boxes of Out 2 hide
+  /// objects 60-67, those of Out 4 objects 105-114.
+  /// </summary>
+  public static class DesinationTypes
+  {
+    public const int dtVolume = 60, dtDelay = 61, dtHpfilter = 62, dtLpfilter = 63, dtLowshelf = 64, dtLowmid = 66,
+      dtHighmid = 67, dtStfiir = 105, dtDynamics = 110, dtAddmix = 111, dtStsource = 112, dtSplimiter = 114;
+  }
+
+  /// <summary>
+  /// Method numbers of the hide flags, as int constants.
+  /// </summary>
+  public static class HidingMethods
+  {
+    public const int FreqHide = 3, BandwidthHide = 4, GainHide = 5;
+  }
+
+  /// <summary>
+  /// Method numbers of the hidden methods, as int constants; each hide flag 3, 4, 5 hides method
+  /// 0, 1, 2.
+  /// </summary>
+  public static class MethodTypes
+  {
+    public const int mtVoid = 0, mtVoid1 = 1, mtVoid2 = 2;
+  }
+
+  /// <summary>
+  /// How tab buttons are drawn: No leaves them to Windows Forms; every other name (the panels use
+  /// one per file for the same look) draws them in the tab colours.
+  /// </summary>
+  public enum TabButtonTheming
+  {
+    No = 0,
+    TabPages = 1, EvtalinGradient = 1, On = 1, LookAndFeel = 1, Borland = 1, Blue = 1, Classic = 1,
+    CompanyGradient = 1, MetallicBlue = 1, Outlook2003 = 1,
+  }
+
+  /// <summary>
+  /// The side of a fader's track on which its scale is written: left, or right (Slash, the wider
+  /// faders at the right end of a row).
+  /// </summary>
+  public enum ScaleStyles
+  {
+    LeftHanded,
+    Slash
+  }
+
+  /// <summary>
+  /// Where a meter writes its scale. Left, the only one used, is text aligned left beside the bar
+  /// (the wide meters are the last of their row, so their scale has room on the bar's right).
+  /// </summary>
+  public enum ScalePositions
+  {
+    Left
+  }
+
+  /// <summary>
+  /// How many colours a meter's bar uses.
+  /// </summary>
+  public enum MeterColors
+  {
+    Three = 3
+  }
+
+  /// <summary>
+  /// The border drawn round a meter's bar.
+  /// </summary>
+  public enum MeterBorderStyle
+  {
+    ThreeDShadow
+  }
+
   public static class win32
   {
     /// <summary>

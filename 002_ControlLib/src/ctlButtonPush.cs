@@ -1,0 +1,126 @@
+using System;
+using System.ComponentModel;
+using System.Windows.Forms;
+
+namespace ControlLib
+{
+  /// <summary>
+  /// A button that sends a fixed value: a click sets Parameter to SendValue and raises Updated.
+  /// </summary>
+  public class ctlButtonPush : ctlControlBase
+  {
+    private readonly Button button;
+
+    public ctlButtonPush()
+    {
+      button = new Button();
+      button.Click += button_Click;
+      Controls.Add(button);
+      OnResize(EventArgs.Empty);
+    }
+
+    /// <summary>
+    /// The text on the button.
+    /// </summary>
+    [DefaultValue("")]
+    [Category("Appearance")]
+    public string Legend { get { return button.Text; } set { button.Text = value; } }
+
+    /// <summary>
+    /// The value a click sends.
+    /// </summary>
+    [DefaultValue(0)]
+    [Category("Obcom")]
+    public int SendValue { get; set; }
+
+    public override int Parameter { get; set; }
+
+    protected override void OnResize(EventArgs e)
+    {
+      base.OnResize(e);
+      if (button != null && lblLabel != null)
+        button.Bounds = ControlHelpers.LayOut(this, lblLabel, LabelPosition, ShowLabel, 0, 20, true);
+    }
+
+    private void button_Click(object sender, EventArgs e)
+    {
+      Parameter = SendValue;
+      Changed = true;
+      OnUpdated();
+    }
+  }
+
+  /// <summary>
+  /// A button that sends a fixed value, as ctlButtonPush does, and then stays disabled for
+  /// DelayTime ms while the device carries the command out.
+  /// </summary>
+  public class ctlButtonPushDelay : ctlControlBase
+  {
+    private readonly Button button;
+    private readonly Timer timer = new Timer();
+
+    public ctlButtonPushDelay()
+    {
+      button = new Button();
+      button.Click += button_Click;
+      timer.Tick += timer_Tick;
+      Controls.Add(button);
+      OnResize(EventArgs.Empty);
+    }
+
+    /// <summary>
+    /// How long, in ms, the button stays disabled after a click; 0 or less does not disable it.
+    /// </summary>
+    [DefaultValue(0)]
+    [Category("Behavior")]
+    public int DelayTime { get; set; }
+
+    /// <summary>
+    /// The text on the button.
+    /// </summary>
+    [DefaultValue("")]
+    [Category("Appearance")]
+    public string Legend { get { return button.Text; } set { button.Text = value; } }
+
+    /// <summary>
+    /// The value a click sends.
+    /// </summary>
+    [DefaultValue(0)]
+    [Category("Obcom")]
+    public int SendValue { get; set; }
+
+    public override int Parameter { get; set; }
+
+    protected override void Dispose(bool disposing)
+    {
+      if (disposing) timer.Dispose();
+      base.Dispose(disposing);
+    }
+
+    protected override void OnResize(EventArgs e)
+    {
+      base.OnResize(e);
+      if (button != null && lblLabel != null)
+        button.Bounds = ControlHelpers.LayOut(this, lblLabel, LabelPosition, ShowLabel, 0, 20, true);
+    }
+
+    private void button_Click(object sender, EventArgs e)
+    {
+      Parameter = SendValue;
+      Changed = true;
+      if (DelayTime > 0)
+      {
+        button.Enabled = false;
+        timer.Interval = DelayTime;
+        timer.Start();
+      }
+      OnUpdated();
+    }
+
+    private void timer_Tick(object sender, EventArgs e)
+    {
+      timer.Stop();
+      button.Enabled = true;
+    }
+  }
+}
