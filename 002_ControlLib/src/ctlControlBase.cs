@@ -1004,6 +1004,22 @@ namespace ControlLib
     }
 
     /// <summary>
+    ///   Sets a value the user gave, at the nearest step and in range, and raises Updated if it
+    ///   changed.
+    /// </summary>
+    protected void SetByUser(double raw)
+    {
+      int value = ControlHelpers.Snap(this, raw, Parameter);
+      bool changed = value != Parameter;
+      Parameter = value;
+      if (changed)
+      {
+        Changed = true;
+        OnUpdated();
+      }
+    }
+
+    /// <summary>
     ///   Paints the consistency.
     /// </summary>
     /// <param name="rect">The rect.</param>

@@ -72,22 +72,6 @@ namespace ControlLib
       return true;
     }
 
-    /// <summary>
-    /// Sets a value the user gave, at the nearest step and in range, and raises Updated if it
-    /// changed.
-    /// </summary>
-    protected void SetByUser(double raw)
-    {
-      int value = ControlHelpers.Snap(this, raw, _parameter);
-      bool changed = value != _parameter;
-      Parameter = value;
-      if (changed)
-      {
-        Changed = true;
-        OnUpdated();
-      }
-    }
-
     private void Commit()
     {
       if (ReadOnly || textBox.Text == _shown) return;

@@ -173,17 +173,5 @@ namespace ControlLib
       if (ControlHelpers.TryParse(textBox.Text, Suffix, out value)) SetByUser(ControlHelpers.FromUnits(DataType, value));
       else ShowValues();
     }
-
-    private void SetByUser(double raw)
-    {
-      int value = ControlHelpers.Snap(this, raw, _parameter);
-      bool changed = value != _parameter;
-      Parameter = value;
-      if (changed)
-      {
-        Changed = true;
-        OnUpdated();
-      }
-    }
   }
 }

@@ -96,18 +96,6 @@ namespace ControlLib
       else ShowValues();
     }
 
-    private void SetByUser(double raw)
-    {
-      int value = ControlHelpers.Snap(this, raw, _parameter);
-      bool changed = value != _parameter;
-      Parameter = value;
-      if (changed)
-      {
-        Changed = true;
-        OnUpdated();
-      }
-    }
-
     /// <summary>
     /// Windows Forms' spin box, with its arrows and typed text passed to the owner.
     /// </summary>
