@@ -1,9 +1,11 @@
 using System;
+using System.Collections.Generic;
 using System.Configuration;
 using System.Drawing;
 using System.Linq;
 using System.Windows.Forms;
 using Branding;
+using ControlPanelLib;
 using StackLib;
 using SystemLogging;
 
@@ -18,6 +20,12 @@ namespace PodWare
         private readonly MainMenu _mainMenu = new MainMenu();
         private readonly ListView _devices = new ListView();
         private cStackDebugWindow _stackDebugWindow;
+
+        /// <summary>
+        /// The panel class and model of each model type that a panel's GetModels() lists.
+        /// </summary>
+        private readonly Dictionary<PodConst.PodConst.ModelTypes, KeyValuePair<Type, cModel>> _panelModels =
+            new Dictionary<PodConst.PodConst.ModelTypes, KeyValuePair<Type, cModel>>();
 
         public MainForm(string authorisationCode)
         {
@@ -40,6 +48,8 @@ namespace PodWare
             networks.MenuItems.Add("&Add network...", (sender, e) => ShowAddNetwork());
             networks.MenuItems.Add("Network &properties...", (sender, e) => ShowNetworkProperties());
             networks.MenuItems.Add("&Stack debug window", (sender, e) => ShowStackDebugWindow());
+            MenuItem devices = _mainMenu.MenuItems.Add("&Devices");
+            devices.MenuItems.Add("&Open panel", (sender, e) => OpenSelectedPanels());
             Menu = _mainMenu;
 
             _devices.Dock = DockStyle.Fill;
@@ -47,7 +57,10 @@ namespace PodWare
             _devices.FullRowSelect = true;
             foreach (string column in new[] { "Name", "Model", "Handle", "Firmware version", "Network" })
                 _devices.Columns.Add(column, 120);
+            _devices.DoubleClick += (sender, e) => OpenSelectedPanels();
             Controls.Add(_devices);
+
+            RegisterPanel(typeof(PanelSharcpodTest.PanelSharcpodTest), PanelSharcpodTest.PanelSharcpodTest.GetModels());
         }
 
         public cBranding.AudioBrands Brand { get; private set; }
@@ -104,6 +117,30 @@ namespace PodWare
             ShowDevices();
         }
 
+        /// <summary>
+        /// Opens the panel of a device whose model a panel registers, with the panel type from
+        /// the program's settings, connected to the device's network; null when no panel serves
+        /// the model.
+        /// </summary>
+        public ctlControlPanelBase OpenPanel(cNetNode node)
+        {
+            KeyValuePair<Type, cModel> entry;
+            if (!_panelModels.TryGetValue(node.Model, out entry))
+                return null;
+            PanelTypes panelType;
+            Enum.TryParse(ConfigurationManager.AppSettings["PanelType"], out panelType);
+            var panel = (ctlControlPanelBase)Activator.CreateInstance(entry.Key, panelType, entry.Value, new DevicesViewArgs());
+            panel.ObjectContainer.DeviceHandle = node.DeviceHandle;
+            panel.FirmwareVersion = (int)node.FirmwareVersion;
+            panel.Text = node.Name + " (" + node.Model + ") on " + node.Network.Name;
+            cNetwork network = node.Network;
+            panel.RouteMessageEvent += network.HandleRouteMessage;
+            network.AddRouteMessageHandler(node.DeviceHandle, panel.HandleRouteMessage);
+            panel.FormClosed += (sender, e) => network.RemoveRouteMessageHandler(node.DeviceHandle, panel.HandleRouteMessage);
+            panel.Show(this);
+            return panel;
+        }
+
         protected override void OnFormClosed(FormClosedEventArgs e)
         {
             foreach (cVirtualNet vnet in VirtualNets.Where(vnet => vnet.OnlineToDevices))
@@ -114,6 +151,18 @@ namespace PodWare
                 SystemLog.AddNetworkEvent(vnet.Networkname, vnet.Portname, EventState.Offline);
             }
             base.OnFormClosed(e);
+        }
+
+        private void RegisterPanel(Type panelClass, ModelCollection models)
+        {
+            foreach (cModel model in models.Where(model => !_panelModels.ContainsKey(model.ModelType)))
+                _panelModels[model.ModelType] = new KeyValuePair<Type, cModel>(panelClass, model);
+        }
+
+        private void OpenSelectedPanels()
+        {
+            foreach (ListViewItem item in _devices.SelectedItems)
+                OpenPanel((cNetNode)item.Tag);
         }
 
         private void ShowAddNetwork()
@@ -182,7 +231,7 @@ namespace PodWare
                     {
                         node.Name, node.Model.ToString(), (node.DeviceHandle >> 16).ToString("X4") + "H",
                         (node.FirmwareVersion / 1000).ToString("0.000"), vnet.Networkname
-                    }));
+                    }) { Tag = node });
                 }
             }
         }

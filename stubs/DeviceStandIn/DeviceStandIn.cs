@@ -6,8 +6,9 @@
 //
 // Usage: DeviceStandIn.exe LINE DEVICE... [LINE DEVICE...] [ftp:PORT]
 //   LINE   udp:PORT | serial:PATH
-//   DEVICE MODEL:ADDRESS:VERSION[:NAME], e.g. 1104:0x12:1130 (model number, device address,
-//          firmware version in thousandths)
+//   DEVICE MODEL:ADDRESS:VERSION[:NAME[:OBJECT.METHOD=VALUE...]], e.g. 1104:0x12:1130 (model
+//          number, device address, firmware version in thousandths), then values the device
+//          holds from the start, e.g. 4.1=10500 (object 4, method 1)
 using System;
 using System.Collections.Generic;
 using System.IO;
@@ -44,6 +45,11 @@ namespace DeviceStandIn
 			info[2] = (byte)(Model >> 8);
 			info[3] = (byte)Model;
 			Store(cNetworkMethods.DeviceInfo, DataTypes.Blob, 0, info);
+			foreach (string value in parts.Skip(4))
+			{
+				string[] objectMethod = value.Split('=')[0].Split('.');
+				Store(uint.Parse(objectMethod[0]), ushort.Parse(objectMethod[1]), DataTypes.int16, short.Parse(value.Split('=')[1]), null);
+			}
 		}
 
 		public ushort Model { get; private set; }
@@ -69,11 +75,24 @@ namespace DeviceStandIn
 			{
 				if (msg.MethodCode == eMethodCodes.Set)
 					_values[key] = msg;
+				if (objectNumber == cObcom.DOM_ObjectNumber && msg.Mindex == cNetworkMethods.UnlockFile && msg.MethodCode == eMethodCodes.Set)
+					Console.WriteLine("{0:X8}: internal flash unlocked, parameter {1}", Handle, msg.Parameter);
+				// A test jig's port test gives 5 for the first port pattern set, 10 for the second.
+				sMsg ports;
+				if (objectNumber == cObcom.DOM_ObjectNumber && msg.Mindex == cNetworkMethods.TestPorts
+				    && _values.TryGetValue(Key(objectNumber, cNetworkMethods.SetPorts), out ports))
+					_values[key] = new sMsg(0, msg.Destination, msg.Mindex, 0, 0, eMethodCodes.Set, DataTypes.int16, (short)(ports.Parameter * 5), 0);
 				if (!_values.TryGetValue(key, out value))
 					return new sMsg(Handle | objectNumber, msg.Source, msg.Mindex, msg.Voice, msg.Layer, eMethodCodes.Nak, msg.DataType, 0, 0);
 			}
 			var answer = new sMsg(Handle | objectNumber, msg.Source, msg.Mindex, msg.Voice, msg.Layer, eMethodCodes.Ack, value.DataType, value.Parameter, 0);
-			if (value.DataType == DataTypes.Blob)
+			if (value.DataType == DataTypes.Blob && msg.DataType != DataTypes.Blob && msg.MethodCode == eMethodCodes.Honor)
+			{
+				// Read as a number, a method that holds a blob gives its first word (DOM 0: the address).
+				answer.DataType = msg.DataType;
+				answer.Parameter = (short)((value.Data[0] << 8) | value.Data[1]);
+			}
+			else if (value.DataType == DataTypes.Blob)
 			{
 				answer.Data = value.Data;
 				answer.Parameter = (short)value.Data.Length;
@@ -83,18 +102,38 @@ namespace DeviceStandIn
 
 		private void Store(ushort mindex, DataTypes type, short parameter, byte[] data)
 		{
-			var msg = new sMsg(0, Handle | cObcom.DOM_ObjectNumber, mindex, 0, 0, eMethodCodes.Set, type, parameter, 0) { Data = data };
-			_values[Key(cObcom.DOM_ObjectNumber, msg)] = msg;
+			Store(cObcom.DOM_ObjectNumber, mindex, type, parameter, data);
+		}
+
+		private void Store(uint objectNumber, ushort mindex, DataTypes type, short parameter, byte[] data)
+		{
+			var msg = new sMsg(0, Handle | objectNumber, mindex, 0, 0, eMethodCodes.Set, type, parameter, 0) { Data = data };
+			_values[Key(objectNumber, msg)] = msg;
+		}
+
+		/// <summary>
+		/// The value the device holds for an object's method, if any.
+		/// </summary>
+		public sMsg? Value(uint objectNumber, ushort mindex)
+		{
+			sMsg value;
+			lock (_values)
+				return _values.TryGetValue(Key(objectNumber, mindex), out value) ? value : (sMsg?)null;
 		}
 
 		private static ulong Key(uint objectNumber, sMsg msg)
 		{
-			return ((ulong)objectNumber << 32) | cObcom.MakeMethodKey(msg.Mindex, msg.Voice, msg.Layer);
+			return Key(objectNumber, cObcom.MakeMethodKey(msg.Mindex, msg.Voice, msg.Layer));
+		}
+
+		private static ulong Key(uint objectNumber, uint methodKey)
+		{
+			return ((ulong)objectNumber << 32) | methodKey;
 		}
 	}
 
 	/// <summary>
-	/// The DOM methods PodWare reads when it locates a device.
+	/// The DOM methods PodWare reads when it locates a device, and those of a test jig.
 	/// </summary>
 	internal static class cNetworkMethods
 	{
@@ -103,6 +142,9 @@ namespace DeviceStandIn
 		public const ushort Version = 2;
 		public const ushort Name = 4;
 		public const ushort DeviceInfo = 5;
+		public const ushort SetPorts = 30;
+		public const ushort TestPorts = 31;
+		public const ushort UnlockFile = 0x3F;
 	}
 
 	/// <summary>
