@@ -43,6 +43,50 @@ namespace ControlLib
     [Category("Obcom")]
     public int MethodToHide { get; set; }
 
+    /// <summary>
+    /// The hide flag's object number, as the hide pages write it (uint).
+    /// </summary>
+    [Category("Obcom")]
+    public new uint DestinationObject
+    {
+      get { return (uint)base.DestinationObject; }
+      set { base.DestinationObject = (int)value; }
+    }
+
+    /// <summary>
+    /// The hide flag's method number, as the hide pages write it (uint).
+    /// </summary>
+    [Category("Obcom")]
+    public new uint Method
+    {
+      get { return (uint)base.Method; }
+      set { base.Method = (int)value; }
+    }
+
+    /// <summary>
+    /// The range and step of the flag, as the hide pages write them (float); stored whole.
+    /// </summary>
+    [Category("Obcom")]
+    public new float ObcomMin
+    {
+      get { return base.ObcomMin; }
+      set { base.ObcomMin = (int)value; }
+    }
+
+    [Category("Obcom")]
+    public new float ObcomMax
+    {
+      get { return base.ObcomMax; }
+      set { base.ObcomMax = (int)value; }
+    }
+
+    [Category("ObCom Fine Granularity")]
+    public new float ObcomGranularity
+    {
+      get { return base.ObcomGranularity; }
+      set { base.ObcomGranularity = (int)value; }
+    }
+
     public override int Parameter
     {
       get { return _parameter; }

@@ -5,6 +5,11 @@ namespace ObcomLib
 {
   public sealed class Methods : IEnumerable<KeyValuePair<uint, cMethod>>
   {
+    /// <summary>
+    /// Method numbers the panels name: an output's mute value (2) and the device name blob (4).
+    /// </summary>
+    public const int PropertyValue = 2, PropertyBlob = 4;
+
     ///<summary>
     /// No public base constructors.
     ///</summary>

@@ -43,7 +43,7 @@ namespace DalroTia
             this.ctlIndMute6.ColorIntermediate = System.Drawing.Color.Black;
             ((ControlLib.ctlControlBase)(this.ctlIndMute6)).DataType = ObcomLib.DataTypes.Logic;
             ((ControlLib.ctlControlBase)(this.ctlIndMute6)).DelayUnit = ControlLib.DelayUnits.Delay;
-            ((ControlLib.ctlControlBase)(this.ctlIndMute6)).DestinationObject = ((uint)(140u));
+            ((ControlLib.ctlControlBase)(this.ctlIndMute6)).DestinationObject = 140;
             ((ControlLib.ctlControlBase)(this.ctlIndMute6)).ExcludeFromChecksum = false;
             ((ControlLib.ctlControlBase)(this.ctlIndMute6)).InPreset = true;
             ((ControlLib.ctlControlBase)(this.ctlIndMute6)).Label = "Mute";
@@ -100,7 +100,7 @@ namespace DalroTia
             ((ControlLib.ctlControlTextBox)(this.ctlFreeTextDevName)).BoxWidth = 0;
             ((ControlLib.ctlControlBase)(this.ctlFreeTextDevName)).DataType = ObcomLib.DataTypes.FreeText8;
             ((ControlLib.ctlControlBase)(this.ctlFreeTextDevName)).DelayUnit = ControlLib.DelayUnits.Delay;
-            ((ControlLib.ctlControlBase)(this.ctlFreeTextDevName)).DestinationObject = ((uint)(1u));
+            ((ControlLib.ctlControlBase)(this.ctlFreeTextDevName)).DestinationObject = 1;
             ((ControlLib.ctlControlBase)(this.ctlFreeTextDevName)).ExcludeFromSerialization = true;
             this.ctlFreeTextDevName.Font = new System.Drawing.Font("Microsoft Sans Serif", 8.25F);
             ((ControlLib.ctlControlBase)(this.ctlFreeTextDevName)).Label = "Device Name";
@@ -110,8 +110,8 @@ namespace DalroTia
             ((ControlLib.ctlControlBase)(this.ctlFreeTextDevName)).MethodName = null;
             this.ctlFreeTextDevName.Name = "ctlFreeTextDevName";
             ((ControlLib.ctlControlBase)(this.ctlFreeTextDevName)).ObcomGranularity = 1;
-            ((ControlLib.ctlControlBase)(this.ctlFreeTextDevName)).ObcomMax = ((long)(12));
-            ((ControlLib.ctlControlBase)(this.ctlFreeTextDevName)).ObcomMin = ((long)(0));
+            ((ControlLib.ctlControlBase)(this.ctlFreeTextDevName)).ObcomMax = 12;
+            ((ControlLib.ctlControlBase)(this.ctlFreeTextDevName)).ObcomMin = 0;
             ((ControlLib.ctlControlBase)(this.ctlFreeTextDevName)).Parameter = 12;
             ((ControlLib.ctlControlBase)(this.ctlFreeTextDevName)).PathName = null;
             ((ControlLib.ctlControlTextBox)(this.ctlFreeTextDevName)).ReadOnly = true;

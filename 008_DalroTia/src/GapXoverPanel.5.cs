@@ -4,9 +4,7 @@ using System.ComponentModel;
 using StackLib;
 
 using ObcomLib;
-using BrandingLib;
 using StackLib;
-using PodConstLib;
 
 using ControlLib;
 using ControlPrimitives;

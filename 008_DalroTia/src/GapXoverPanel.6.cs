@@ -3,14 +3,7 @@ using System.Drawing;
 using System.Runtime.InteropServices;
 using System.Windows.Forms;
 
-using Obcom;
-using ObcomHelpers;
 using ControlLib;
-
-using GroupBox = ControlLib.ctlGroupBox;
-using TabPage = ControlLib.ctlTabPage;
-
-using CSIL;
 
 namespace DalroTia
 {

@@ -12,7 +12,7 @@ namespace DalroTia
 {
 	public partial class HidePanel : UserControl, ISubPanel, IEvtalinControl
 	{
-		private void SetNumberOfOutputs(Control panel, int channels)
+		internal void SetNumberOfOutputs(Control panel, int channels)
 		{
 			// Models with fewer than five outputs lose the outputs 5/6 page; the field is nulled
 			// so later code cannot touch the disposed page.
