@@ -7,7 +7,7 @@ namespace DalroTia
 {
     public partial class HidePanel
     {
-        private IContainer components;
+        private IContainer components = null;
 
         private Branding.sTheme themeData;
 
