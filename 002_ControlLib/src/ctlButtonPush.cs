@@ -5,7 +5,8 @@ using System.Windows.Forms;
 namespace ControlLib
 {
   /// <summary>
-  /// A button that sends a fixed value: a click sets Parameter to SendValue and raises Updated.
+  /// A button that sends a fixed value: its Parameter is always SendValue, and a click raises
+  /// Updated.
   /// </summary>
   public class ctlButtonPush : ctlControlBase
   {
@@ -33,7 +34,7 @@ namespace ControlLib
     [Category("Obcom")]
     public int SendValue { get; set; }
 
-    public override int Parameter { get; set; }
+    public override int Parameter { get { return SendValue; } set { } }
 
     protected override void OnResize(EventArgs e)
     {
@@ -44,14 +45,13 @@ namespace ControlLib
 
     private void button_Click(object sender, EventArgs e)
     {
-      Parameter = SendValue;
       Changed = true;
       OnUpdated();
     }
   }
 
   /// <summary>
-  /// A button that sends a fixed value, as ctlButtonPush does, and then stays disabled for
+  /// A button that sends a fixed value (Parameter is always SendValue), and then stays disabled for
   /// DelayTime ms while the device carries the command out.
   /// </summary>
   public class ctlButtonPushDelay : ctlControlBase
@@ -89,7 +89,7 @@ namespace ControlLib
     [Category("Obcom")]
     public int SendValue { get; set; }
 
-    public override int Parameter { get; set; }
+    public override int Parameter { get { return SendValue; } set { } }
 
     protected override void Dispose(bool disposing)
     {
@@ -106,7 +106,6 @@ namespace ControlLib
 
     private void button_Click(object sender, EventArgs e)
     {
-      Parameter = SendValue;
       Changed = true;
       if (DelayTime > 0)
       {

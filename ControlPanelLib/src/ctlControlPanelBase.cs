@@ -180,8 +180,9 @@ namespace ControlPanelLib
 		}
 
 		/// <summary>
-		/// Opens a saved file: its values show on the panel and go to the device. A file of a
-		/// version outside MinFileVersion..NewFileVersion is refused.
+		/// Opens a saved file: its values show on the panel and go to the device, all but those of
+		/// indicators, which the device gives. A file of a version outside
+		/// MinFileVersion..NewFileVersion is refused.
 		/// </summary>
 		public void OpenSettings(string path)
 		{
@@ -205,9 +206,10 @@ namespace ControlPanelLib
 						// The assignments are not saved with a method.
 						obcom.AddAssignment(methodKey, ObjectContainer.DeviceHandle | (uint)objectNumber, methodKey, eMethodCodes.Set, default(DeliveryServices));
 						List<ctlControlBase> controls = _controls[Key(objectNumber, methodKey)];
+						if (controls[0].Indicator)
+							continue;
+						SendSet(controls[0], obcom.GetMethodParam(methodKey), obcom.GetMethodBlob(methodKey));
 						ShowValue(controls, obcom.GetMethodParam(methodKey), obcom.GetMethodBlob(methodKey), null);
-						controls[0].Changed = true;
-						UpdateControlObject(controls[0], false);
 					}
 				}
 			}
@@ -237,15 +239,8 @@ namespace ControlPanelLib
 				return;
 			}
 			List<ctlControlBase> controls = Register(ctl);
-			var msg = new sMsg(FirstHandle | (uint)ctl.DestinationObject, FirstHandle | (uint)ctl.DestinationObject, (ushort)ctl.Method,
-			                   0, (ushort)ctl.Layer, eMethodCodes.Set, ctl.DataType, (short)ctl.Parameter, 0);
-			if (ctl.DataType == DataTypes.Blob)
-				msg.Data = ctl.Blob;
-			ObjectContainer.Objects[ctl.DestinationObject].ActivateMessage(msg);
-			if (updateOthers)
-				ShowValue(controls, msg.Parameter, msg.Data, ctl);
-			else
-				OnControlChanged(ctl);
+			SendSet(ctl, (short)ctl.Parameter, ctl.Blob);
+			ShowValue(updateOthers ? controls : new List<ctlControlBase> { ctl }, ctl.Parameter, ctl.Blob, ctl);
 		}
 
 		protected override void OnLoad(EventArgs e)
@@ -339,7 +334,20 @@ namespace ControlPanelLib
 		}
 
 		/// <summary>
-		/// Shows a value on controls, all but the one it came from, without sending it back.
+		/// Sets the value of the control's method in its cObcom, which sends it on to the device.
+		/// </summary>
+		private void SendSet(ctlControlBase ctl, short parameter, byte[] blob)
+		{
+			var msg = new sMsg(FirstHandle | (uint)ctl.DestinationObject, FirstHandle | (uint)ctl.DestinationObject, (ushort)ctl.Method,
+			                   0, (ushort)ctl.Layer, eMethodCodes.Set, ctl.DataType, parameter, 0);
+			if (ctl.DataType == DataTypes.Blob)
+				msg.Data = blob;
+			ObjectContainer.Objects[ctl.DestinationObject].ActivateMessage(msg);
+		}
+
+		/// <summary>
+		/// Shows a value on controls, all but the one it came from, without sending it back, and
+		/// tells ControlChanged of each.
 		/// </summary>
 		private void ShowValue(IEnumerable<ctlControlBase> controls, int parameter, byte[] blob, ctlControlBase from)
 		{
