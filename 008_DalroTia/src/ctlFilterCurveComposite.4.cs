@@ -1,6 +1,5 @@
 using System.Windows.Forms;
 
-using GlobalDefs;
 using Branding;
 using ControlLib;
 using Grouping;
