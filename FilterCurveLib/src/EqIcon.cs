@@ -8,14 +8,17 @@ namespace FilterCurveLib
 {
   /// <summary>
   /// The mark of one EQ band under its graph: the band's shape (a bell, a low or a high shelf),
-  /// raised or lowered as the gain of the connected spin, with its legend.
+  /// raised or lowered as the gain of the connected spin (changed by the user, or by the device
+  /// on the panel the icon is on), with its legend.
   /// </summary>
   public class EqIcon : Control
   {
+    private readonly PanelHook hook;
     private ctlUDSpin gainSpin;
 
     public EqIcon()
     {
+      hook = new PanelHook(ctl => { if (ctl == gainSpin) Invalidate(); });
       SetStyle(ControlStyles.SupportsTransparentBackColor | ControlStyles.OptimizedDoubleBuffer, true);
     }
 
@@ -31,6 +34,18 @@ namespace FilterCurveLib
       gainSpin = spin;
       spin.Updated += delegate { Invalidate(); };
       Invalidate();
+    }
+
+    protected override void OnHandleCreated(EventArgs e)
+    {
+      base.OnHandleCreated(e);
+      hook.Attach(this);
+    }
+
+    protected override void Dispose(bool disposing)
+    {
+      if (disposing) hook.Detach();
+      base.Dispose(disposing);
     }
 
     protected override void OnPaint(PaintEventArgs e)

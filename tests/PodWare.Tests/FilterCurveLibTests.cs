@@ -1,5 +1,9 @@
 using System;
+using System.Windows.Forms;
+using ControlLib;
+using ControlPanelLib;
 using FilterCurveLib;
+using ObcomLib;
 using Xunit;
 
 namespace PodWare.Tests
@@ -74,23 +78,30 @@ namespace PodWare.Tests
         }
 
         [Fact]
-        public void GraphRoutesAValueToTheFiltersOfItsObjectAndMethod()
+        public void GraphOnAPanelTakesItsControlsValuesAndTheDeviceMessagesOfItsFiltersObjectAndMethod()
         {
-            var graph = new ctlFilterCurveBase();
-            var panel = new cResponsePanel();
-            var curve = new cCurve();
             var band = new cBellFiltResp { DestinationObject = 46 };
             var other = new cBellFiltResp { DestinationObject = 47 };
+            var curve = new cCurve();
             curve.Controls.AddRange(new cFiltResp[] { band, other });
-            graph.Controls.AddRange(new System.Windows.Forms.Control[] { panel, curve });
-            graph.InitialiseBase(panel, cResponsePanel.GraphTypes.Composite);
+            var response = new cResponsePanel();
+            var graph = new ctlFilterCurveBase();
+            graph.Controls.AddRange(new Control[] { response, curve });
+            graph.InitialiseBase(response, cResponsePanel.GraphTypes.Composite);
+            var gain = new ctlUDSpin { Tag = "ObControl", DestinationObject = 46, Method = 2, DataType = DataTypes.Linear, ObcomMin = -3000, ObcomMax = 3000, Parameter = 1200 };
+            var freq = new ctlUDSpin { Tag = "ObControl", DestinationObject = 46, Method = 0, DataType = DataTypes.Freq, ObcomMin = -8000, ObcomMax = 5632 };
+            using (var panel = new ctlControlPanelBase())
+            {
+                panel.Controls.AddRange(new Control[] { gain, freq, graph });
+                panel.Show();
+                Assert.Equal(6, At(band, 1000), 2);
 
-            graph.TakeValue(46, cFiltResp.PARAM_LEVELMETHOD.PARAM_LEVELMETHOD_NORMAL, 1200);
-            graph.TakeValue(46, cFiltResp.PARAM_RWMETHOD.PARAM_RWMETHOD_DIRECT, -4000);
-
-            Assert.Equal(6, At(band, 100), 2);
-            Assert.Equal(0, At(other, 1000), 9);
-            Assert.Equal(6, curve.Response(new double[] { 100 }, Rate)[0], 2);
+                panel.HandleRouteMessage(null, new RouteMessageEventArgs(new sMsg(0x00200000 | 46, panel.FirstHandle | 46, 0, 0, 0, eMethodCodes.Set, DataTypes.Freq, -4000, 0)));
+                Assert.Equal(-4000, freq.Parameter);
+                Assert.Equal(6, At(band, 100), 2);
+                Assert.Equal(0, At(other, 1000), 9);
+                Assert.Equal(6, curve.Response(new double[] { 100 }, Rate)[0], 2);
+            }
         }
     }
 }
