@@ -10,6 +10,9 @@ using ObcomLib;
 using StackLib;
 using Xunit;
 
+// The tests share the log file and the main window's settings: one at a time.
+[assembly: CollectionBehavior(DisableTestParallelization = true)]
+
 namespace PodWare.Tests
 {
     /// <summary>
@@ -153,7 +156,7 @@ namespace PodWare.Tests
 
                 panel.OpenSettings(file);
                 Assert.True(Until(() => jig.Value(1, 30).Value.Parameter == 1));
-                Assert.Equal(1, panel.ObjectContainer.Objects[1].GetMethodParam(30));
+                Assert.True(Until(() => panel.ObjectContainer.Objects[1].GetMethodParam(30) == 1));
 
                 // A file of a version the panel does not open is refused.
                 panel.NewFileVersion = 1;
