@@ -7,7 +7,8 @@ namespace DalroTia
     public partial class GapXoverPanel
     {
         /// <summary>
-        /// TabIndex of the Out 3 band 3 bandwidth box, between its frequency (2) and gain (18) boxes.
+        /// Seconds a preset change waits for the device's answer; the Out 3 band 3 bandwidth box
+        /// also takes it as TabIndex, between its frequency (2) and gain (18) boxes.
         /// </summary>
         private const int PRESET_CHANGE_REQUEST_SECS = 10;
 
