@@ -166,10 +166,11 @@ namespace Grouping
   {
    if(LinkExists(objectNumber))
    {
+    // cObcom.AddMethod makes only Normal and Control methods: with None the link got no method.
     Links[objectNumber].ObCom.AddMethod
     (
      uMethodKey,
-     cMethod.MethodTypes.None,
+     cMethod.MethodTypes.Normal,
      obcomType,
      bSerialize,
      bInPreset,

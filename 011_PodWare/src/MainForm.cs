@@ -15,7 +15,7 @@ namespace PodWare
     /// PodWare's main window: titled and themed after the brand that the authorisation code
     /// selects, with the networks and the devices found on them.
     /// </summary>
-    public class MainForm : Form
+    public partial class MainForm : Form
     {
         private readonly MainMenu _mainMenu = new MainMenu();
         private readonly ListView _devices = new ListView();
@@ -61,6 +61,7 @@ namespace PodWare
             Controls.Add(_devices);
 
             RegisterPanel(typeof(PanelSharcpodTest.PanelSharcpodTest), PanelSharcpodTest.PanelSharcpodTest.GetModels());
+            AddGroupsMenu();
         }
 
         public cBranding.AudioBrands Brand { get; private set; }

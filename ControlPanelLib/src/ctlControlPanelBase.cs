@@ -74,6 +74,15 @@ namespace ControlPanelLib
 		public bool HasPresets { get; set; }
 
 		/// <summary>
+		/// The panel's controls (Tag "ObControl") in all its containers, each object's methods
+		/// then in ObjectContainer.
+		/// </summary>
+		public IEnumerable<ctlControlBase> ObControls
+		{
+			get { return RegisteredControls().Values.SelectMany(controls => controls); }
+		}
+
+		/// <summary>
 		/// The oldest settings file version the panel opens, and the version it saves.
 		/// </summary>
 		public int MinFileVersion { get; set; }
