@@ -95,7 +95,9 @@ namespace PodWare
         public void SynchroniseGroup(cGroup group, ctlControlBase only)
         {
             var panel = (ctlControlPanelBase)group.Panel;
-            foreach (ctlControlBase ctl in only != null ? new[] { only } : panel.ObControls.Where(ctl => !ctl.Indicator))
+            IEnumerable<ctlControlBase> controls = only != null ? new[] { only } : panel.ObControls.Where(ctl => !ctl.Indicator);
+            // Controls of one object and method send it once.
+            foreach (ctlControlBase ctl in controls.GroupBy(ctl => Pair(ctl.DestinationObject, cObcom.MakeMethodKey((ushort)ctl.Method, 0, ctl.Layer))).Select(same => same.First()))
             {
                 cObcom obcom = panel.ObjectContainer.Objects[ctl.DestinationObject];
                 uint methodKey = cObcom.MakeMethodKey((ushort)ctl.Method, 0, ctl.Layer);
