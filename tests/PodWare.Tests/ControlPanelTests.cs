@@ -39,11 +39,12 @@ namespace PodWare.Tests
             return (T)panel.Controls.Find(name, true).Single();
         }
 
-        /// <summary>Adds a Dante network on the port (the test settings point it at this machine) and finds the device.</summary>
+        /// <summary>Adds a Dante network on the port, once (the test settings point it at this machine), and finds the device.</summary>
         internal static cNetNode Locate(MainForm form, string port, uint handle)
         {
-            form.AddNetwork(port, "", "Dante " + port, NetworkTransportTypes.Dante);
-            cVirtualNet vnet = form.VirtualNets.Last();
+            if (!form.VirtualNets.Any(net => net.Portname == port))
+                form.AddNetwork(port, "", "Dante " + port, NetworkTransportTypes.Dante);
+            cVirtualNet vnet = form.VirtualNets.Single(net => net.Portname == port);
             // A busy machine may answer after the locate window: look again then.
             for (int again = 0; again < 3 && !vnet.AssignedNetwork.NetNodes.Any(node => node.DeviceHandle == handle); again++)
                 form.LocateDevices(vnet, EventArgs.Empty);
@@ -83,7 +84,7 @@ namespace PodWare.Tests
                 Assert.True(Until(() => Find<ctlDeviceHandleBox>(panel, "ctlDeviceHandleBox1").Parameter == 0x20));
 
                 // A device whose model no panel registers opens nothing.
-                Assert.Null(form.OpenPanel(form.VirtualNets[0].AssignedNetwork.NetNodes.Single(node => node.DeviceHandle == 0x00210000)));
+                Assert.Null(form.OpenPanel(Locate(form, "47131", 0x00210000)));
                 form.Close();
             }
         }
@@ -125,7 +126,7 @@ namespace PodWare.Tests
                 line.Devices.Add(new StandInDevice(Jig));
                 line.Devices.Add(new StandInDevice("1258:0x22:1130:Jig:4.1=10500:58.1=900:78.1=1200"));
                 ctlControlPanelBase good = form.OpenPanel(Locate(form, "47133", 0x00200000));
-                ctlControlPanelBase bad = form.OpenPanel(form.VirtualNets[0].AssignedNetwork.NetNodes.Single(node => node.DeviceHandle == 0x00220000));
+                ctlControlPanelBase bad = form.OpenPanel(Locate(form, "47133", 0x00220000));
 
                 Run(good);
                 Assert.Equal("Pass Pass Pass Pass Pass", Results(good));

@@ -23,11 +23,7 @@ namespace PodWare.Tests
         {
             line.Devices.Add(_jigA);
             line.Devices.Add(_jigB);
-            cNetNode primary = Locate(form, port, 0x00200000);
-            cNetwork network = primary.Network;
-            for (int again = 0; again < 3 && !network.NetNodes.Any(node => node.DeviceHandle == 0x00210000); again++)
-                form.LocateDevices(form.VirtualNets[0], EventArgs.Empty);
-            return new[] { primary, network.NetNodes.Single(node => node.DeviceHandle == 0x00210000) };
+            return new[] { Locate(form, port, 0x00200000), Locate(form, port, 0x00210000) };
         }
 
         private static void Push(ctlControlPanelBase panel, string name)
