@@ -60,6 +60,7 @@ namespace PodWare
             _devices.DoubleClick += (sender, e) => OpenSelectedPanels();
             Controls.Add(_devices);
 
+            RegisterPanel(typeof(DalroTia.GapXoverPanel), DalroTia.GapXoverPanel.GetModels());
             RegisterPanel(typeof(PanelSharcpodTest.PanelSharcpodTest), PanelSharcpodTest.PanelSharcpodTest.GetModels());
             AddGroupsMenu();
         }

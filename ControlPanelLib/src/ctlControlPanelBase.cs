@@ -29,6 +29,7 @@ namespace ControlPanelLib
 
 		private readonly Dictionary<ulong, List<ctlControlBase>> _controls = new Dictionary<ulong, List<ctlControlBase>>();
 		private bool _applying;
+		private bool _scanned;
 		private cGapLoader _loader;
 
 		protected ToolStrip TbTools;
@@ -290,9 +291,10 @@ namespace ControlPanelLib
 		/// </summary>
 		private Dictionary<ulong, List<ctlControlBase>> RegisteredControls()
 		{
-			if (_controls.Count == 0)
+			if (!_scanned)
 				foreach (ctlControlBase ctl in FindControls(this))
 					Register(ctl);
+			_scanned = true;
 			return _controls;
 		}
 
