@@ -191,7 +191,11 @@ namespace DeviceStandIn
 		{
 			Devices = new List<StandInDevice>();
 			if (spec.StartsWith("udp:"))
+			{
 				_udp = new UdpClient(new IPEndPoint(IPAddress.Loopback, int.Parse(spec.Substring(4))));
+				// Room for a panel's reads of all its controls, which come at once.
+				_udp.Client.ReceiveBufferSize = 1 << 22;
+			}
 			else
 				// Unbuffered: Mono's buffered FileStream writes what it has read back to the line.
 				_serial = new FileStream(spec.Substring(7), FileMode.Open, FileAccess.ReadWrite, FileShare.ReadWrite, 1);

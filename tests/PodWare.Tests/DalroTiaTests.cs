@@ -7,6 +7,7 @@ using ControlLib;
 using ControlPanelLib;
 using ControlPrimitives;
 using DalroTia;
+using DeviceStandIn;
 using ObcomLib;
 using Xunit;
 
@@ -110,6 +111,48 @@ namespace PodWare.Tests
                 Assert.Equal(1u, set.Destination & 0xFFFF);
                 Assert.Equal((ushort)4, set.Mindex);
                 Assert.Equal("Stage left", cObcom.BlobToString(set.Data));
+            }
+        }
+
+        private static T Child<T>(Control control) where T : Control
+        {
+            return control.Controls.OfType<T>().Single();
+        }
+
+        [Fact]
+        public void ChangesOnEachKindOfControlReachTheDeviceAndShowOnReopening()
+        {
+            using (var line = new StandInLine("udp:47171"))
+            using (var form = new MainForm(null))
+            {
+                var device = new StandInDevice("1104:0x12:1130:Six");
+                line.Devices.Add(device);
+                var panel = (GapXoverPanel)form.OpenPanel(ControlPanelTests.Locate(form, "47171", 0x00120000));
+                string[] names = { "ctlUDSpin5", "ctlFader1", "ctlDropDownSelect21", "ctlButtonPushPush4", "ctlDeviceNameUser" };
+                ctlControlBase[] controls = names.Select(name => ControlPanelTests.Find<ctlControlBase>(panel, name))
+                    .Concat(ControlPanelTests.Find<HidePanel>(panel, "HidePanel").HideControls.Take(1)).ToArray();
+                Child<UpDownBase>(controls[0]).UpButton();
+                Child<TrackBar>(controls[1]).Value = 250;
+                Child<ComboBox>(controls[2]).SelectedIndex = 4;
+                Child<IndicatorButton>(controls[3]).Checked = true;
+                TextBox name = Child<TextBox>(controls[4]);
+                name.Text = "Stage left";
+                typeof(Control).GetMethod("OnLeave", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(name, new object[] { EventArgs.Empty });
+                Child<CheckBox>(controls[5]).Checked = true;
+                int[] values = controls.Select(ctl => ctl.Parameter).ToArray();
+                Assert.True(ControlPanelTests.Until(() => controls.All(ctl =>
+                {
+                    sMsg? stored = device.Value((uint)ctl.DestinationObject, (ushort)ctl.Method);
+                    return stored.HasValue && stored.Value.Parameter == ctl.Parameter;
+                })));
+                panel.Close();
+
+                panel = (GapXoverPanel)form.OpenPanel(ControlPanelTests.Locate(form, "47171", 0x00120000));
+                controls = names.Select(n => ControlPanelTests.Find<ctlControlBase>(panel, n))
+                    .Concat(ControlPanelTests.Find<HidePanel>(panel, "HidePanel").HideControls.Take(1)).ToArray();
+                Assert.True(ControlPanelTests.Until(() => controls.Select(ctl => ctl.Parameter).SequenceEqual(values)));
+                Assert.Equal("Stage left", cObcom.BlobToString(controls[4].Blob));
+                form.Close();
             }
         }
     }

@@ -1,4 +1,7 @@
 using System.Collections.Generic;
+using ControlLib;
+using DalroTia;
+using DeviceStandIn;
 using System.Linq;
 using System.Windows.Forms;
 using ControlPanelLib;
@@ -65,6 +68,41 @@ namespace PodWare.Tests
                 list.SelectedIndex = 1;
                 Assert.True(store.Enabled);
                 host.Close();
+            }
+        }
+
+        [Fact]
+        public void StoredPresetIsRecalledOnTheCrossoverPanelAndTheDevice()
+        {
+            using (var line = new StandInLine("udp:47172"))
+            using (var form = new MainForm(null))
+            {
+                var device = new StandInDevice("1104:0x12:1130:Six");
+                line.Devices.Add(device);
+                var panel = (GapXoverPanel)form.OpenPanel(ControlPanelTests.Locate(form, "47172", 0x00120000));
+                var gain = ControlPanelTests.Find<ctlUDSpin>(panel, "ctlUDSpin5");
+                var presets = ControlPanelTests.Find<spnlPresetPanel>(panel, "spnlPresetPanel1");
+                var list = ControlPanelTests.Find<ListBox>(presets, "lstPresets");
+                var recall = ControlPanelTests.Find<Button>(presets, "btnRecall");
+                UpDownBase spin = gain.Controls.OfType<UpDownBase>().Single();
+                spin.UpButton();
+                int stored = gain.Parameter;
+
+                list.SelectedIndex = 1;
+                ControlPanelTests.Find<TextBox>(presets, "txtName").Text = "Loud";
+                ControlPanelTests.Find<Button>(presets, "btnStore").PerformClick();
+                Assert.True(ControlPanelTests.Until(() => device.Value(174, 0).HasValue));
+                spin.UpButton();
+                Assert.True(ControlPanelTests.Until(() => device.Value(46, 2).Value.Parameter != stored));
+
+                Assert.True(ControlPanelTests.Until(() => recall.Enabled));
+                recall.PerformClick();
+                Assert.True(ControlPanelTests.Until(() => gain.Parameter == stored && device.Value(46, 2).Value.Parameter == stored));
+                Assert.True(ControlPanelTests.Until(() => (string)list.Items[1] == "> 2 Loud"));
+                // An empty preset cannot be recalled.
+                list.SelectedIndex = 2;
+                Assert.False(recall.Enabled);
+                form.Close();
             }
         }
     }
