@@ -15,7 +15,7 @@ namespace PodWare
     /// PodWare's main window: titled and themed after the brand that the authorisation code
     /// selects, with the networks and the devices found on them.
     /// </summary>
-    public class MainForm : Form
+    public partial class MainForm : Form
     {
         private readonly MainMenu _mainMenu = new MainMenu();
         private readonly ListView _devices = new ListView();
@@ -50,6 +50,7 @@ namespace PodWare
             networks.MenuItems.Add("&Stack debug window", (sender, e) => ShowStackDebugWindow());
             MenuItem devices = _mainMenu.MenuItems.Add("&Devices");
             devices.MenuItems.Add("&Open panel", (sender, e) => OpenSelectedPanels());
+            AddFirmwareItems(devices);
             Menu = _mainMenu;
 
             _devices.Dock = DockStyle.Fill;

@@ -8,7 +8,7 @@
 //   LINE   udp:PORT | serial:PATH
 //   DEVICE MODEL:ADDRESS:VERSION[:NAME[:OBJECT.METHOD=VALUE...]], e.g. 1104:0x12:1130 (model
 //          number, device address, firmware version in thousandths), then values the device
-//          holds from the start, e.g. 4.1=10500 (object 4, method 1)
+//          holds from the start, e.g. 4.1=10500 (object 4, method 1); "ngin" plays an NGIN device
 using System;
 using System.Collections.Generic;
 using System.IO;
@@ -21,7 +21,7 @@ using ObcomLib;
 
 namespace DeviceStandIn
 {
-	public class StandInDevice
+	public partial class StandInDevice
 	{
 		private readonly Dictionary<ulong, sMsg> _values = new Dictionary<ulong, sMsg>();
 
@@ -47,6 +47,8 @@ namespace DeviceStandIn
 			Store(cNetworkMethods.DeviceInfo, DataTypes.Blob, 0, info);
 			foreach (string value in parts.Skip(4))
 			{
+				// "ngin" plays an NGIN device, one whose device information says it has modules.
+				if (value == "ngin") { info[24] = 1; continue; }
 				string[] objectMethod = value.Split('=')[0].Split('.');
 				Store(uint.Parse(objectMethod[0]), ushort.Parse(objectMethod[1]), DataTypes.int16, short.Parse(value.Split('=')[1]), null);
 			}
@@ -66,6 +68,9 @@ namespace DeviceStandIn
 		{
 			uint target = cObcom.GetDeviceHandle(msg.Destination);
 			bool locate = target == cObcom.uBroadcastHandle && msg.Mindex == cNetworkMethods.Handle && msg.MethodCode == eMethodCodes.Honor;
+			sMsg? done;
+			if (target == Handle && TakeFirmware(msg, out done))
+				return done;
 			if ((target != Handle && !locate) || (msg.MethodCode != eMethodCodes.Set && msg.MethodCode != eMethodCodes.Honor))
 				return null;
 			uint objectNumber = cObcom.GetObjectNumber(msg.Destination);
@@ -186,7 +191,7 @@ namespace DeviceStandIn
 				{
 					IPEndPoint from = null;
 					byte[] bytes = _udp != null ? _udp.Receive(ref from) : ReadFrame();
-					sMsg msg = cObcom.smsgBytesToMsg(bytes);
+					sMsg msg = StandInDevice.WithPayload(cObcom.smsgBytesToMsg(bytes), bytes);
 					List<sMsg> parts = msg.MethodCode == eMethodCodes.MultiMessage ? cObcom.ExplodeMultimessage(msg) : new List<sMsg> { msg };
 					foreach (sMsg part in parts)
 					{
