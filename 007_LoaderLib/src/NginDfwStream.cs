@@ -152,11 +152,22 @@ namespace LoaderLib
 
             public SubImage(string type)
             {
-                // Only the boot code is recognised; any other code leaves the type at its default,
-                // Boot.
+                // Each image code gives its type; an unknown code leaves the default, Boot.
                 if (type == NginDfwStream.BOOTIM_ID)
                 {
                     imtype = ImageType.Boot;
+                }
+                else if (type == NginDfwStream.MAINIM_ID)
+                {
+                    imtype = ImageType.Main;
+                }
+                else if (type == NginDfwStream.FRONTPIM_ID)
+                {
+                    imtype = ImageType.FrontPanel;
+                }
+                else if (type == NginDfwStream.DSPIM_ID)
+                {
+                    imtype = ImageType.DSP;
                 }
             }
 

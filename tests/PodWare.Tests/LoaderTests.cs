@@ -87,6 +87,20 @@ namespace PodWare.Tests
             return path;
         }
 
+        /// <summary>The reader, with the types and data of the images it read.</summary>
+        private sealed class Reader : NginDfwReader
+        {
+            public IEnumerable<NginDfwStream.ImageType> Types
+            {
+                get { return SubImages.Select(image => image.Imagetype); }
+            }
+
+            public IEnumerable<byte[]> Images
+            {
+                get { return SubImages.Select(image => image.byData); }
+            }
+        }
+
         private static string Status(MainForm form)
         {
             return form.Controls.OfType<StatusStrip>().Single().Items[0].Text;
@@ -212,6 +226,33 @@ namespace PodWare.Tests
                 Assert.Empty(server.Files);
                 Assert.Equal(new[] { "Firmware Version", "File Error" }, user.Captions);
                 form.Close();
+            }
+        }
+    
+        [Fact]
+        public void NginDfwWriterWritesAFileTheReaderReadsBack()
+        {
+            var writer = new NginDfwWriter(1100, 1400);
+            var types = new[] { NginDfwStream.ImageType.Boot, NginDfwStream.ImageType.Main, NginDfwStream.ImageType.DSP };
+            var images = new[] { 1000, 2048, 10 }.Select(length => Enumerable.Range(0, length).Select(n => (byte)(n * 7)).ToArray()).ToArray();
+            for (int index = 0; index < types.Length; index++)
+            {
+                string file = Path.GetTempFileName();
+                File.WriteAllBytes(file, images[index]);
+                Assert.True(writer.AddSubFile(file, types[index], 1100));
+            }
+            string dfw = Path.Combine(Path.GetTempPath(), "written.dfw");
+            Assert.True(writer.WriteToFile(dfw));
+
+            using (var reader = new Reader())
+            {
+                Assert.True(reader.ReadDFW(dfw));
+                Assert.False(reader.ChecksumError);
+                Assert.Equal(new[] { 1400, 1100 }, new int[] { reader.FirmwareModel, reader.MainFirmwareVersion });
+                Assert.Equal(types, reader.Types.ToArray());
+                // Each image is padded with 0xFF to the next 1024 bytes.
+                Assert.Equal(new[] { 1024, 3072, 1024 }, reader.Images.Select(data => data.Length));
+                Assert.All(reader.Images.Zip(images, (data, image) => data.Take(image.Length).SequenceEqual(image) && data.Skip(image.Length).All(b => b == 0xFF)), Assert.True);
             }
         }
     }
