@@ -62,6 +62,7 @@ namespace PodWare
             Controls.Add(_devices);
 
             RegisterPanel(typeof(PanelSharcpodTest.PanelSharcpodTest), PanelSharcpodTest.PanelSharcpodTest.GetModels());
+            AddGroupsMenu();
         }
 
         public cBranding.AudioBrands Brand { get; private set; }

@@ -24,6 +24,7 @@ namespace DeviceStandIn
 	public partial class StandInDevice
 	{
 		private readonly Dictionary<ulong, sMsg> _values = new Dictionary<ulong, sMsg>();
+		private readonly Dictionary<uint, List<sMsg>> _presets = new Dictionary<uint, List<sMsg>>();
 
 		public StandInDevice(string spec)
 		{
@@ -78,6 +79,28 @@ namespace DeviceStandIn
 			sMsg value;
 			lock (_values)
 			{
+				// Presets (the crossover's objects 173-217): a Set of a preset's name (method 0)
+				// stores the current values in it; a Set of the preset number (DOM method 3)
+				// recalls one, and a preset that holds nothing is refused.
+				uint preset = objectNumber;
+				if (msg.MethodCode == eMethodCodes.Set && objectNumber == cObcom.DOM_ObjectNumber && msg.Mindex == cNetworkMethods.PresetNumber)
+				{
+					preset = (uint)(cNetworkMethods.FirstPreset + msg.Parameter - 1);
+					if (!_presets.ContainsKey(preset))
+						return new sMsg(Handle | objectNumber, msg.Source, msg.Mindex, msg.Voice, msg.Layer, eMethodCodes.Nak, msg.DataType, 0, 0);
+					foreach (sMsg stored in _presets[preset])
+						_values[Key(cObcom.GetObjectNumber(stored.Destination), stored)] = stored;
+					Store(cNetworkMethods.PresetName, DataTypes.Blob, 0, _values[Key(preset, 0)].Data);
+				}
+				else if (msg.MethodCode == eMethodCodes.Set && msg.Mindex == 0 && IsPreset(objectNumber))
+				{
+					_presets[preset] = _values.Values.Where(value => !IsPreset(cObcom.GetObjectNumber(value.Destination))
+					                                              && cObcom.GetObjectNumber(value.Destination) != cObcom.DOM_ObjectNumber).ToList();
+					sMsg current;
+					if (_values.TryGetValue(Key(cObcom.DOM_ObjectNumber, cNetworkMethods.PresetNumber), out current)
+					    && cNetworkMethods.FirstPreset + current.Parameter - 1 == preset)
+						Store(cNetworkMethods.PresetName, DataTypes.Blob, 0, msg.Data);
+				}
 				if (msg.MethodCode == eMethodCodes.Set)
 					_values[key] = msg;
 				if (objectNumber == cObcom.DOM_ObjectNumber && msg.Mindex == cNetworkMethods.UnlockFile && msg.MethodCode == eMethodCodes.Set)
@@ -126,6 +149,11 @@ namespace DeviceStandIn
 				return _values.TryGetValue(Key(objectNumber, mindex), out value) ? value : (sMsg?)null;
 		}
 
+		private static bool IsPreset(uint objectNumber)
+		{
+			return objectNumber >= cNetworkMethods.FirstPreset && objectNumber < cNetworkMethods.FirstPreset + cNetworkMethods.NumPresets;
+		}
+
 		private static ulong Key(uint objectNumber, sMsg msg)
 		{
 			return Key(objectNumber, cObcom.MakeMethodKey(msg.Mindex, msg.Voice, msg.Layer));
@@ -145,11 +173,15 @@ namespace DeviceStandIn
 		public const ushort Handle = 0;
 		public const ushort Model = 1;
 		public const ushort Version = 2;
+		public const ushort PresetNumber = 3;
 		public const ushort Name = 4;
+		public const ushort PresetName = 7;
 		public const ushort DeviceInfo = 5;
 		public const ushort SetPorts = 30;
 		public const ushort TestPorts = 31;
 		public const ushort UnlockFile = 0x3F;
+		public const uint FirstPreset = 173;
+		public const uint NumPresets = 45;
 	}
 
 	/// <summary>
