@@ -101,6 +101,14 @@ namespace PodWare.Tests
             }
         }
 
+        /// <summary>Closes the window and the panels the updates opened.</summary>
+        private static void Close(MainForm form)
+        {
+            foreach (Form panel in form.OwnedForms)
+                panel.Close();
+            form.Close();
+        }
+
         private static string Status(MainForm form)
         {
             return form.Controls.OfType<StatusStrip>().Single().Items[0].Text;
@@ -123,7 +131,7 @@ namespace PodWare.Tests
                 Assert.Equal(new[] { "Firmware Version" }, user.Captions);
                 Assert.Equal(1200, jig.Version);
                 Assert.Equal("1.200", form.Devices.Items[0].SubItems[3].Text);
-                form.Close();
+                Close(form);
             }
         }
 
@@ -145,7 +153,7 @@ namespace PodWare.Tests
                 Assert.Equal(new[] { "Wrong Model", "File Error" }, user.Captions);
                 Assert.Equal(1130, node.FirmwareVersion);
                 Assert.Equal(0, jig.Flashes);
-                form.Close();
+                Close(form);
             }
         }
 
@@ -165,7 +173,7 @@ namespace PodWare.Tests
                 var panel = form.OwnedForms.OfType<ctlControlPanelBase>().Single();
                 ControlPanelTests.Find<Button>(panel, "btnReflash").PerformClick();
                 Assert.True(ControlPanelTests.Until(() => jig.Flashes == 2));
-                form.Close();
+                Close(form);
             }
         }
 
@@ -180,15 +188,13 @@ namespace PodWare.Tests
                 line.Devices.AddRange(jigs.Take(2));
                 other.Devices.Add(jigs[2]);
                 form.Show();
-                var nodes = new List<cNetNode> { ControlPanelTests.Locate(form, "47144", jigs[0].Handle) };
-                nodes.Add(nodes[0].Network.NetNodes.Single(node => node.DeviceHandle == jigs[1].Handle));
-                nodes.Add(ControlPanelTests.Locate(form, "47145", jigs[2].Handle));
+                List<cNetNode> nodes = jigs.Select((jig, index) => ControlPanelTests.Locate(form, index < 2 ? "47144" : "47145", jig.Handle)).ToList();
 
                 form.GangUpdate(nodes, Dfw("gang.dfw", 1258, 1200));
                 Assert.True(ControlPanelTests.Until(() => Status(form) == "Gang update: 3 of 3 devices updated"));
                 Assert.All(jigs, jig => Assert.Equal(1200, jig.Version));
                 Assert.All(form.Devices.Items.Cast<ListViewItem>(), item => Assert.Equal("1.200", item.SubItems[3].Text));
-                form.Close();
+                Close(form);
             }
         }
 
@@ -225,7 +231,7 @@ namespace PodWare.Tests
                 form.UpdateFirmware(node);
                 Assert.Empty(server.Files);
                 Assert.Equal(new[] { "Firmware Version", "File Error" }, user.Captions);
-                form.Close();
+                Close(form);
             }
         }
     
