@@ -119,17 +119,17 @@ namespace PodWare.Tests
         {
             using (var line = new StandInLine("udp:47141"))
             using (var form = new MainForm(null))
-            using (var user = new User { File = Dfw("jig_#{0}.dfw", 1258, 1200) })
+            using (var user = new User { File = Dfw("gap_#{0}.dfw", 1104, 1200) })
             {
-                var jig = new StandInDevice(Jig);
-                line.Devices.Add(jig);
+                var gap = new StandInDevice("1104:0x12:1130:Front");
+                line.Devices.Add(gap);
                 form.Show();
-                cNetNode node = ControlPanelTests.Locate(form, "47141", jig.Handle);
+                cNetNode node = ControlPanelTests.Locate(form, "47141", gap.Handle);
 
                 Assert.Equal(OperationState.FirmwareLoaded, form.UpdateFirmware(node));
-                Assert.True(ControlPanelTests.Until(() => Status(form) == "Jig: version 1.200"));
+                Assert.True(ControlPanelTests.Until(() => Status(form) == "Front: version 1.200"));
                 Assert.Equal(new[] { "Firmware Version" }, user.Captions);
-                Assert.Equal(1200, jig.Version);
+                Assert.Equal(1200, gap.Version);
                 Assert.Equal("1.200", form.Devices.Items[0].SubItems[3].Text);
                 Close(form);
             }
