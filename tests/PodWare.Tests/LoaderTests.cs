@@ -123,7 +123,7 @@ namespace PodWare.Tests
             {
                 var gap = new StandInDevice("1104:0x12:1130:Front");
                 line.Devices.Add(gap);
-                form.Show();
+                _ = form.Handle; // the window queues the relocate after the device has programmed
                 cNetNode node = ControlPanelTests.Locate(form, "47141", gap.Handle);
 
                 Assert.Equal(OperationState.FirmwareLoaded, form.UpdateFirmware(node));
@@ -144,7 +144,7 @@ namespace PodWare.Tests
             {
                 var jig = new StandInDevice(Jig);
                 line.Devices.Add(jig);
-                form.Show();
+                _ = form.Handle; // the window queues the relocate after the device has programmed
                 cNetNode node = ControlPanelTests.Locate(form, "47142", jig.Handle);
 
                 Assert.NotEqual(OperationState.FirmwareLoaded, form.UpdateFirmware(node));
@@ -166,7 +166,7 @@ namespace PodWare.Tests
             {
                 var jig = new StandInDevice(Jig);
                 line.Devices.Add(jig);
-                form.Show();
+                _ = form.Handle; // the window queues the relocate after the device has programmed
                 form.UpdateFirmware(ControlPanelTests.Locate(form, "47143", jig.Handle));
                 Assert.True(ControlPanelTests.Until(() => jig.Flashes == 1));
 
@@ -187,7 +187,7 @@ namespace PodWare.Tests
                 var jigs = new[] { new StandInDevice(Jig), new StandInDevice("1258:0x21:1130:Jig2"), new StandInDevice("1258:0x22:1130:Jig3") };
                 line.Devices.AddRange(jigs.Take(2));
                 other.Devices.Add(jigs[2]);
-                form.Show();
+                _ = form.Handle; // the window queues the relocate after the device has programmed
                 List<cNetNode> nodes = jigs.Select((jig, index) => ControlPanelTests.Locate(form, index < 2 ? "47144" : "47145", jig.Handle)).ToList();
 
                 form.GangUpdate(nodes, Dfw("gang.dfw", 1258, 1200));
@@ -219,7 +219,7 @@ namespace PodWare.Tests
             {
                 var ngin = new StandInDevice("1400:0x40:1000:Ngin:ngin");
                 line.Devices.Add(ngin);
-                form.Show();
+                _ = form.Handle; // the window queues the relocate after the device has programmed
                 cNetNode node = ControlPanelTests.Locate(form, "47146", ngin.Handle);
 
                 Assert.Equal(OperationState.Completed, form.UpdateFirmware(node));
