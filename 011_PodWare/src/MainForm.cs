@@ -50,6 +50,7 @@ namespace PodWare
             networks.MenuItems.Add("&Stack debug window", (sender, e) => ShowStackDebugWindow());
             MenuItem devices = _mainMenu.MenuItems.Add("&Devices");
             devices.MenuItems.Add("&Open panel", (sender, e) => OpenSelectedPanels());
+            AddFirmwareItems(devices);
             Menu = _mainMenu;
 
             _devices.Dock = DockStyle.Fill;

@@ -119,7 +119,8 @@ namespace ControlPanelLib
 
 		/// <summary>
 		/// Routes one message: one for a PC handle comes from the device and is shown on the
-		/// controls of its object and method; any other goes out to the device.
+		/// controls of its object and method when it is for this panel; any other goes out to the
+		/// device.
 		/// </summary>
 		public void HandleRouteMessage(object sender, RouteMessageEventArgs e)
 		{
@@ -128,6 +129,8 @@ namespace ControlPanelLib
 				OnRouteMessage(e);
 				return;
 			}
+			if (cObcom.GetDeviceHandle(e.Msg.Destination) != FirstHandle)
+				return;
 			if (InvokeRequired)
 			{
 				BeginInvoke((MethodInvoker)(() => HandleRouteMessage(sender, e)));
@@ -253,9 +256,13 @@ namespace ControlPanelLib
 			ShowValue(updateOthers ? controls : new List<ctlControlBase> { ctl }, ctl.Parameter, ctl.Blob, ctl);
 		}
 
-		protected override void OnLoad(EventArgs e)
+		/// <summary>
+		/// Reads the device once the panel is on screen: answers that came while the window was
+		/// being shown would set its text boxes before they can take it.
+		/// </summary>
+		protected override void OnShown(EventArgs e)
 		{
-			base.OnLoad(e);
+			base.OnShown(e);
 			ReadFromDevice();
 		}
 

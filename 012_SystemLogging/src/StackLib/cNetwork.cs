@@ -58,6 +58,8 @@ namespace StackLib
 			{
 				_remote = new IPEndPoint(IPAddress.Parse(vnet.Address), int.Parse(vnet.Portname));
 				_udp = new UdpClient(new IPEndPoint(IPAddress.Any, 0));
+				// Room for the answers to a panel's reads of all its controls, which come at once.
+				_udp.Client.ReceiveBufferSize = 1 << 22;
 			}
 			new Thread(Receive) { IsBackground = true, Name = "Receive " + vnet.Networkname }.Start();
 			new Thread(SendQueued) { IsBackground = true, Name = "Send " + vnet.Networkname }.Start();
