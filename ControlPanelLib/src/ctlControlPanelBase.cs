@@ -104,7 +104,8 @@ namespace ControlPanelLib
 		}
 
 		/// <summary>
-		/// Loads new firmware into the panel's device with the GAP loader.
+		/// Loads new firmware into the panel's device with the GAP loader; the node takes the
+		/// file's version once it is loaded.
 		/// </summary>
 		public virtual void StartLoader(bool allowCrossModel, ref string path, bool powerUser, bool gangUpdate,
 		                                ref OperationState operationState, ref cNetNode netNode)
@@ -113,7 +114,7 @@ namespace ControlPanelLib
 			_loader.RouteMessageEvent += HandleRouteMessage;
 			_loader.StartLoader(this, (int)ModelType, FirstHandle, ObjectContainer.DeviceHandle, FirmwareVersion, allowCrossModel,
 			                    ref path, powerUser, gangUpdate, ref operationState, false);
-			if (path != null && _loader.Version > 0)
+			if (path != null && operationState == OperationState.FirmwareLoaded)
 				netNode.FirmwareVersion = _loader.Version;
 		}
 
