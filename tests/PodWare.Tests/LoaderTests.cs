@@ -33,6 +33,9 @@ namespace PodWare.Tests
 
             public User()
             {
+                // Mono's file dialog goes to the desktop folder when the folder it used last is
+                // gone, and stops on an error box where there is no desktop folder either.
+                Directory.CreateDirectory(Environment.GetFolderPath(Environment.SpecialFolder.DesktopDirectory));
                 _timer.Tick += (sender, e) => Answer();
                 _timer.Start();
             }
