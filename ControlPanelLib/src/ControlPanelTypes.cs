@@ -19,7 +19,7 @@ namespace ControlPanelLib
 	}
 
 	/// <summary>
-	/// One model a panel serves: its model type, brand, product and theme, and the alias that
+	/// One model a panel serves: its model type and theme, and the alias that
 	/// tells variants of one panel apart (GapXoverPanel: the number of outputs).
 	/// </summary>
 	public class cModel
@@ -28,17 +28,11 @@ namespace ControlPanelLib
 		              int productId, int aliasId, bool hidden)
 		{
 			ModelType = modelType;
-			Brand = brand;
-			Product = product;
 			Theme = theme;
 			AliasID = aliasId;
 		}
 
 		public ModelTypes ModelType { get; private set; }
-
-		public string Brand { get; private set; }
-
-		public string Product { get; private set; }
 
 		public Themes Theme { get; private set; }
 

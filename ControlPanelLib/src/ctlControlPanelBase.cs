@@ -30,7 +30,6 @@ namespace ControlPanelLib
 		private readonly Dictionary<ulong, List<ctlControlBase>> _controls = new Dictionary<ulong, List<ctlControlBase>>();
 		private bool _applying;
 		private bool _scanned;
-		private cGapLoader _loader;
 
 		protected ToolStrip TbTools;
 
@@ -56,8 +55,6 @@ namespace ControlPanelLib
 		}
 
 		public ModelTypes ModelType { get; set; }
-
-		public PanelTypes PanelType { get; private set; }
 
 		/// <summary>
 		/// The PC handle the panel sends from; its objects' handles are this or'ed with the
@@ -93,11 +90,11 @@ namespace ControlPanelLib
 		public sTheme ThemeData { get; private set; }
 
 		/// <summary>
-		/// Takes the panel's model and type; a panel that set no ModelType itself gets the model's.
+		/// Takes the panel's model (the panel itself acts on its type); a panel that set no
+		/// ModelType itself gets the model's.
 		/// </summary>
 		public void SetPanelModel(PanelTypes panelType, cModel model)
 		{
-			PanelType = panelType;
 			if (ModelType == ModelTypes.None)
 				ModelType = model.ModelType;
 			ThemeData = new cThemes(model.Theme).ThemeData;
@@ -110,12 +107,12 @@ namespace ControlPanelLib
 		public virtual void StartLoader(bool allowCrossModel, ref string path, bool powerUser, bool gangUpdate,
 		                                ref OperationState operationState, ref cNetNode netNode)
 		{
-			_loader = new cGapLoader();
-			_loader.RouteMessageEvent += HandleRouteMessage;
-			_loader.StartLoader(this, (int)ModelType, FirstHandle, ObjectContainer.DeviceHandle, FirmwareVersion, allowCrossModel,
+			var loader = new cGapLoader();
+			loader.RouteMessageEvent += HandleRouteMessage;
+			loader.StartLoader(this, (int)ModelType, FirstHandle, ObjectContainer.DeviceHandle, FirmwareVersion, allowCrossModel,
 			                    ref path, powerUser, gangUpdate, ref operationState, false);
 			if (path != null && operationState == OperationState.FirmwareLoaded)
-				netNode.FirmwareVersion = _loader.Version;
+				netNode.FirmwareVersion = loader.Version;
 		}
 
 		/// <summary>
