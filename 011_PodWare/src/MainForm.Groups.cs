@@ -177,15 +177,23 @@ namespace PodWare
         }
 
         /// <summary>
-        /// A Set from the group's panel goes to the members through the group's cObcom objects;
-        /// any other message (a read) to the primary.
+        /// A Set from the group's panel goes to the members through the group's cObcom objects,
+        /// one that no control holds to each member as it is; any other message (a read) to the
+        /// primary.
         /// </summary>
         private void RouteGroupMessage(cGroup group, object sender, RouteMessageEventArgs e)
         {
-            if (e.Msg.MethodCode == eMethodCodes.Set)
+            if (e.Msg.MethodCode != eMethodCodes.Set)
+                group.GetNetNodeModule(1).NetNode.Network.HandleRouteMessage(sender, e);
+            else if (_groupMethods[group].ContainsKey(Pair((int)cObcom.GetObjectNumber(e.Msg.Destination), cObcom.MakeMethodKey(e.Msg.Mindex, e.Msg.Voice, e.Msg.Layer))))
                 SendToMembers(group, e.Msg, group.GetGroupKeys());
             else
-                group.GetNetNodeModule(1).NetNode.Network.HandleRouteMessage(sender, e);
+                foreach (cNetNode node in group.LinkedNetNodes)
+                {
+                    sMsg msg = e.Msg;
+                    msg.Destination = node.DeviceHandle | cObcom.GetObjectNumber(e.Msg.Destination);
+                    node.Network.HandleRouteMessage(sender, new RouteMessageEventArgs(msg));
+                }
         }
 
         private void SendToMembers(cGroup group, sMsg msg, IEnumerable<int> keys)

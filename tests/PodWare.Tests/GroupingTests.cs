@@ -50,6 +50,10 @@ namespace PodWare.Tests
 
                 Push(panel, "ctlButtonPush1");
                 Assert.True(Until(() => _jigA.Value(1, 30)?.Parameter == 2 && _jigB.Value(1, 30)?.Parameter == 2));
+
+                // A message of the panel's own that no control holds (Allow Jig reflash) reaches both.
+                Find<Button>(panel, "btnUnlockInternalFlash").PerformClick();
+                Assert.True(Until(() => _jigA.Value(1, 0x3F)?.Parameter == 1 && _jigB.Value(1, 0x3F)?.Parameter == 1));
                 form.Close();
             }
         }
