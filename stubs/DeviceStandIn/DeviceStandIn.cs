@@ -8,7 +8,8 @@
 //   LINE   udp:PORT | serial:PATH
 //   DEVICE MODEL:ADDRESS:VERSION[:NAME[:OBJECT.METHOD=VALUE...]], e.g. 1104:0x12:1130 (model
 //          number, device address, firmware version in thousandths), then values the device
-//          holds from the start, e.g. 4.1=10500 (object 4, method 1); "ngin" plays an NGIN device
+//          holds from the start, e.g. 4.1=10500 (object 4, method 1); "ngin" plays an NGIN device;
+//          "podware=1200" asks for PodWare 1.200 or later
 using System;
 using System.Collections.Generic;
 using System.IO;
@@ -50,6 +51,8 @@ namespace DeviceStandIn
 			{
 				// "ngin" plays an NGIN device, one whose device information says it has modules.
 				if (value == "ngin") { info[24] = 1; continue; }
+				// "podware=VERSION": the device information asks for that PodWare version (thousandths) or later.
+				if (value.StartsWith("podware=")) { ushort podware = ushort.Parse(value.Substring(8)); info[22] = (byte)(podware >> 8); info[23] = (byte)podware; continue; }
 				string[] objectMethod = value.Split('=')[0].Split('.');
 				Store(uint.Parse(objectMethod[0]), ushort.Parse(objectMethod[1]), DataTypes.int16, short.Parse(value.Split('=')[1]), null);
 			}
