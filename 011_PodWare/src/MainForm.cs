@@ -102,7 +102,9 @@ namespace PodWare
         }
 
         /// <summary>
-        /// Handles NetworkProperties.LocateDevices, whose sender is the network to search.
+        /// Handles NetworkProperties.LocateDevices, whose sender is the network to search. A toast
+        /// names the devices found and lost; a found device that needs a newer PodWare (its
+        /// MinPodWareVersion above PodWare's version in thousandths, 1.0.0 being 1000) says so.
         /// </summary>
         public void LocateDevices(object sender, EventArgs e)
         {
@@ -113,11 +115,17 @@ namespace PodWare
             Cursor = Cursors.WaitCursor;
             network.LocateDevices();
             Cursor = Cursors.Default;
-            foreach (cNetNode node in network.NetNodes.Except(before))
+            List<cNetNode> found = network.NetNodes.Except(before).ToList(), lost = before.Except(network.NetNodes).ToList();
+            foreach (cNetNode node in found)
                 LogDevice(node, "Online");
-            foreach (cNetNode node in before.Except(network.NetNodes))
+            foreach (cNetNode node in lost)
                 LogDevice(node, "Offline");
             ShowDevices();
+            if (found.Count + lost.Count > 0)
+                SystemLog.InfoDialog(string.Join(", ", found.Select(node => node.Name + " found").Concat(lost.Select(node => node.Name + " lost"))), network.Name, true);
+            Version version = typeof(MainForm).Assembly.GetName().Version;
+            foreach (cNetNode node in found.Where(node => node.DeviceInfo.MinPodWareVersion > version.Major * 1000 + version.Minor))
+                SystemLog.DisplayPodWareOutOfDateMessage(node.DeviceHandle, node.DeviceInfo.MinPodWareVersion);
         }
 
         /// <summary>

@@ -24,7 +24,7 @@ namespace PodWare.Tests
         /// Answers the dialogs this thread shows: a file dialog with the file, a message box with
         /// Yes (or OK), keeping the message boxes' captions.
         /// </summary>
-        private sealed class User : IDisposable
+        internal sealed class User : IDisposable
         {
             private readonly Timer _timer = new Timer { Interval = 50 };
             private readonly HashSet<Form> _seen = new HashSet<Form>();

@@ -187,6 +187,26 @@ namespace PodWare.Tests
         }
 
         [Fact]
+        public void FoundDeviceNeedingANewerPodWareSaysSo()
+        {
+            using (var line = new StandInLine("udp:47102"))
+            using (var form = new MainForm(null))
+            using (var user = new LoaderTests.User())
+            {
+                var current = new StandInDevice("1104:0x12:1130:Front:podware=1000");
+                line.Devices.Add(current);
+                ControlPanelTests.Locate(form, "47102", current.Handle);
+                Assert.Empty(user.Captions);
+
+                var newer = new StandInDevice("1104:0x13:1130:Back:podware=1001");
+                line.Devices.Add(newer);
+                ControlPanelTests.Locate(form, "47102", newer.Handle);
+                Assert.Equal(new[] { "Warning" }, user.Captions);
+                form.Close();
+            }
+        }
+
+        [Fact]
         public void StackDebugWindowClosesCleanly()
         {
             var window = new cStackDebugWindow();
