@@ -250,7 +250,8 @@ namespace ControlPanelLib
 				return;
 			}
 			List<ctlControlBase> controls = Register(ctl);
-			SendSet(ctl, (short)ctl.Parameter, ctl.Blob);
+			// The Set takes the method's data type, that of the first control registered for it.
+			SendSet(controls[0], (short)ctl.Parameter, ctl.Blob);
 			ShowValue(updateOthers ? controls : new List<ctlControlBase> { ctl }, ctl.Parameter, ctl.Blob, ctl);
 		}
 

@@ -128,7 +128,7 @@ namespace PodWare.Tests
                 var device = new StandInDevice("1104:0x12:1130:Six");
                 line.Devices.Add(device);
                 var panel = (GapXoverPanel)form.OpenPanel(ControlPanelTests.Locate(form, "47171", 0x00120000));
-                string[] names = { "ctlUDSpin5", "ctlFader1", "ctlDropDownSelect21", "ctlButtonPushPush4", "ctlDeviceNameUser" };
+                string[] names = { "ctlUDSpin5", "ctlFader1", "ctlDropDownSelect21", "ctlLFMute", "ctlDeviceNameUser" };
                 ctlControlBase[] controls = names.Select(name => ControlPanelTests.Find<ctlControlBase>(panel, name))
                     .Concat(ControlPanelTests.Find<HidePanel>(panel, "HidePanel").HideControls.Take(1)).ToArray();
                 Child<UpDownBase>(controls[0]).UpButton();
