@@ -262,7 +262,36 @@ namespace ControlPanelLib
 		{
 			base.OnShown(e);
 			ReadFromDevice();
+			StartPolling();
 		}
+
+		#region Polling
+
+		/// <summary>
+		/// How often, in milliseconds, indicators are polled: one period for the periodic rates
+		/// (Fast, whose names all share one value, Med and Low).
+		/// </summary>
+		private const int PollInterval = 250;
+
+		/// <summary>
+		/// Reads the indicators whose ScanRate asks for polling (Once and the OnChange rates are
+		/// read once, on showing) again every PollInterval, as a serviced indicator is read, until
+		/// the panel closes.
+		/// </summary>
+		private void StartPolling()
+		{
+			var poll = new System.Windows.Forms.Timer { Interval = PollInterval };
+			poll.Tick += (sender, e) =>
+			{
+				foreach (ctlControlBase ctl in RegisteredControls().Values.Select(controls => controls[0]))
+					if (ctl.Indicator && (ctl.ScanRate == ScanRates.Fast || ctl.ScanRate == ScanRates.Med || ctl.ScanRate == ScanRates.Low))
+						ControlServiceEvent(ctl);
+			};
+			Disposed += (sender, e) => poll.Dispose();
+			poll.Start();
+		}
+
+		#endregion
 
 		private void SaveSettings()
 		{

@@ -118,6 +118,25 @@ namespace PodWare.Tests
         }
 
         [Fact]
+        public void IndicatorsFollowTheDeviceWhileThePanelIsOpen()
+        {
+            using (var line = new StandInLine("udp:47135"))
+            using (var form = new MainForm(null))
+            {
+                var jig = new StandInDevice(Jig);
+                line.Devices.Add(jig);
+                ctlControlPanelBase panel = form.OpenPanel(Locate(form, "47135", 0x00200000));
+                var version = Find<ctlVersionBox>(panel, "ctlVersion");
+                Assert.True(Until(() => version.Parameter == 1130));
+
+                // A Set from outside the panel changes the device's version; the open panel shows it.
+                jig.Answer(new sMsg(0xFF7F0001, 0x00200001, 2, 0, 0, eMethodCodes.Set, DataTypes.int16, 1200, 0));
+                Assert.True(Until(() => version.Parameter == 1200));
+                form.Close();
+            }
+        }
+
+        [Fact]
         public void RunJudgesEachTestAndClearResetsThem()
         {
             using (var line = new StandInLine("udp:47133"))
