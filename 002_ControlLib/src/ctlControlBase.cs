@@ -110,6 +110,10 @@ namespace ControlLib
 
       Tag = "ObControl";
 
+      // A hide flag set from a panel's hide page shows or hides the control.
+      OemHideChanged += (sender, e) => SetControlVisibility();
+      ContractorHideChanged += (sender, e) => SetControlVisibility();
+
       // Double-buffered user painting with transparency support, so the hatch overlay and
       // hand-drawn label do not flicker.
       SetStyle(ControlStyles.UserPaint | ControlStyles.ResizeRedraw | ControlStyles.SupportsTransparentBackColor |

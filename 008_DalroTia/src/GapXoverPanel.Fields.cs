@@ -527,6 +527,26 @@ namespace DalroTia
         }
 
         /// <summary>
+        /// A hide box's value, read from the device or changed, hides or shows every control of
+        /// the object and method it names, but those marked ExcludeFromHides.
+        /// </summary>
+        private void HideFlagShown(ControlLib.ctlControlBase ctl)
+        {
+            var box = ctl as ControlLib.ctlCheckBoxHide;
+            if (box == null)
+                return;
+            foreach (ControlLib.ctlControlBase hidden in ObControls)
+            {
+                if (hidden.DestinationObject != box.DestToHide || hidden.Method != box.MethodToHide || hidden.ExcludeFromHides)
+                    continue;
+                if (box.IsOemHide)
+                    hidden.OemHide = box.Parameter != 0;
+                else
+                    hidden.ContractorHide = box.Parameter != 0;
+            }
+        }
+
+        /// <summary>
         /// Takes the user's device name box off a Basic panel; the compact view still shows the name.
         /// </summary>
         private void RemoveNonTabControls()

@@ -209,7 +209,8 @@ namespace DalroTia
                         break;
 
                     // Both user types share this branch. tabOemHides is only hidden, not disposed,
-                    // so the field stays non-null and the control stays in the form.
+                    // so the field stays non-null and the control stays in the form: its hide
+                    // boxes, read from the device, hide the controls they name.
                     case PanelTypes.UserWithPreset:
                     case PanelTypes.UserWithoutPreset:
                         this.tabConfig.Dispose();
@@ -217,6 +218,7 @@ namespace DalroTia
                         this.tabOemProperties.Dispose();
                         this.tabOemProperties = null;
                         this.tabOemHides.Hide();
+                        ControlChanged += HideFlagShown;
                         this.ctlNboxHardwareVersion.Dispose();
                         this.ctlNboxHardwareVersion = null;
                         break;
