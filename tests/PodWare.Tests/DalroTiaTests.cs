@@ -1,5 +1,6 @@
 using System;
 using System.Collections.Generic;
+using System.Configuration;
 using System.Linq;
 using System.Reflection;
 using System.Windows.Forms;
@@ -152,6 +153,33 @@ namespace PodWare.Tests
                     .Concat(ControlPanelTests.Find<HidePanel>(panel, "HidePanel").HideControls.Take(1)).ToArray();
                 Assert.True(ControlPanelTests.Until(() => controls.Select(ctl => ctl.Parameter).SequenceEqual(values)));
                 Assert.Equal("Stage left", cObcom.BlobToString(controls[4].Blob));
+                form.Close();
+            }
+        }
+
+        [Fact]
+        public void HideFlagReadFromTheDeviceHidesItsControlInAUserPanelOnly()
+        {
+            using (var line = new StandInLine("udp:47173"))
+            using (var form = new MainForm(null))
+            {
+                line.Devices.Add(new StandInDevice("1104:0x12:1130:Six:10.3=1"));
+                var node = ControlPanelTests.Locate(form, "47173", 0x00120000);
+                foreach (PanelTypes panelType in new[] { PanelTypes.Oem, PanelTypes.UserWithPreset })
+                {
+                    // The settings' panel type is fixed for the tests: the panel is joined to the
+                    // device as OpenPanel joins it.
+                    var panel = new GapXoverPanel(panelType, GapXoverPanel.GetModels().First(m => m.AliasID == 6), new DevicesViewArgs());
+                    panel.ObjectContainer.DeviceHandle = node.DeviceHandle;
+                    panel.RouteMessageEvent += node.Network.HandleRouteMessage;
+                    node.Network.AddRouteMessageHandler(node.DeviceHandle, panel.HandleRouteMessage);
+                    panel.Show(form);
+                    var inAGainHide = ControlPanelTests.Find<ctlCheckBoxHide>(panel, "ctlCheckBoxHide6");
+                    Assert.True(ControlPanelTests.Until(() => inAGainHide.Parameter == 1));
+                    Assert.Equal(panelType == PanelTypes.Oem, ControlPanelTests.Find<ctlFader>(panel, "ctlFader6").Visible);
+                    node.Network.RemoveRouteMessageHandler(node.DeviceHandle, panel.HandleRouteMessage);
+                    panel.Close();
+                }
                 form.Close();
             }
         }
