@@ -9,7 +9,8 @@ namespace ControlLib
   /// A test step: its button primes it and raises Updated so that the panel asks the device for
   /// the value; the next Parameter while primed is judged against ObcomMin..ObcomMax (both
   /// included) and shown in the colour and legend of the result, with the value and the limits
-  /// where ShowValue and ShowLimits say so. Colors, Legends, ShowValue and ShowLimits are indexed
+  /// where ShowValue and ShowLimits say so. A value that comes while not primed is let go, so
+  /// the box keeps showing the value it judged. Colors, Legends, ShowValue and ShowLimits are indexed
   /// by TestStates.
   /// </summary>
   public class ctlBoundsChecker : ctlControlBase
@@ -70,9 +71,9 @@ namespace ControlLib
       get { return _parameter; }
       set
       {
-        _parameter = value;
         if (Prime)
         {
+          _parameter = value;
           TestState = value < ObcomMin ? TestStates.Low : value > ObcomMax ? TestStates.High : TestStates.Pass;
           if (PrimeAutoClear) Prime = false;
         }

@@ -110,8 +110,9 @@ namespace PodWare.Tests
 
                 // A message from the device reaches the control of its object and method only.
                 var checker = Find<ctlBoundsChecker>(panel, "ctlBoundsChecker2");
-                panel.HandleRouteMessage(null, new RouteMessageEventArgs(new sMsg(0x00200004, panel.FirstHandle | 4, 1, 0, 0, eMethodCodes.Set, DataTypes.WORD, 10999, 0)));
+                checker.Prime = true;
                 panel.HandleRouteMessage(null, new RouteMessageEventArgs(new sMsg(0x00200004, panel.FirstHandle | 4, 2, 0, 0, eMethodCodes.Set, DataTypes.WORD, 77, 0)));
+                panel.HandleRouteMessage(null, new RouteMessageEventArgs(new sMsg(0x00200004, panel.FirstHandle | 4, 1, 0, 0, eMethodCodes.Set, DataTypes.WORD, 10999, 0)));
                 Assert.Equal(10999, checker.Parameter);
                 form.Close();
             }
@@ -130,6 +131,9 @@ namespace PodWare.Tests
 
                 Run(good);
                 Assert.Equal("Pass Pass Pass Pass Pass", Results(good));
+                // Both port tests read method 31: each box keeps the value it judged.
+                Assert.Equal(5, Find<ctlBoundsChecker>(good, "ctlBoundsChecker6").Parameter);
+                Assert.Equal(10, Find<ctlBoundsChecker>(good, "ctlBoundsChecker1").Parameter);
                 Run(bad);
                 Assert.Equal("Pass Pass High Pass Pass", Results(bad));
 
