@@ -1,5 +1,6 @@
 using System;
 using System.ComponentModel;
+using System.Drawing;
 using System.Windows.Forms;
 
 namespace ControlLib
@@ -10,11 +11,11 @@ namespace ControlLib
   /// </summary>
   public class ctlButtonPush : ctlControlBase
   {
-    private readonly Button button;
+    private readonly LegendButton button;
 
     public ctlButtonPush()
     {
-      button = new Button();
+      button = new LegendButton();
       button.Click += button_Click;
       Controls.Add(button);
       OnResize(EventArgs.Empty);
@@ -25,7 +26,7 @@ namespace ControlLib
     /// </summary>
     [DefaultValue("")]
     [Category("Appearance")]
-    public string Legend { get { return button.Text; } set { button.Text = value; } }
+    public string Legend { get { return button.Legend; } set { button.Legend = value; button.Invalidate(); } }
 
     /// <summary>
     /// The value a click sends.
@@ -56,12 +57,12 @@ namespace ControlLib
   /// </summary>
   public class ctlButtonPushDelay : ctlControlBase
   {
-    private readonly Button button;
+    private readonly LegendButton button;
     private readonly Timer timer = new Timer();
 
     public ctlButtonPushDelay()
     {
-      button = new Button();
+      button = new LegendButton();
       button.Click += button_Click;
       timer.Tick += timer_Tick;
       Controls.Add(button);
@@ -80,7 +81,7 @@ namespace ControlLib
     /// </summary>
     [DefaultValue("")]
     [Category("Appearance")]
-    public string Legend { get { return button.Text; } set { button.Text = value; } }
+    public string Legend { get { return button.Legend; } set { button.Legend = value; button.Invalidate(); } }
 
     /// <summary>
     /// The value a click sends.
@@ -120,6 +121,22 @@ namespace ControlLib
     {
       timer.Stop();
       button.Enabled = true;
+    }
+  }
+
+  /// <summary>
+  /// The button of ctlButtonPush and ctlButtonPushDelay, which draws its Legend itself: Mono's
+  /// Button draws no text that does not fit 4 px inside its edges, none at the panels' 20 px.
+  /// </summary>
+  internal class LegendButton : Button
+  {
+    public string Legend { get; set; } = "";
+
+    protected override void OnPaint(PaintEventArgs e)
+    {
+      base.OnPaint(e);
+      TextRenderer.DrawText(e.Graphics, Legend, Font, ClientRectangle, Enabled ? ForeColor : SystemColors.GrayText,
+        TextFormatFlags.HorizontalCenter | TextFormatFlags.VerticalCenter);
     }
   }
 }
