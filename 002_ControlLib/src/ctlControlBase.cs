@@ -1083,8 +1083,7 @@ namespace ControlLib
     private void ContextMenu_Popup(object sender, EventArgs e)
     {
       // The items are created only once per menu, when it is still empty and the control is on a
-      // group panel. If the flag turns off before the first popup, _syncThis is still null when
-      // the lines below run.
+      // group panel.
       if (ContextMenu.MenuItems.Count == 0 && OnGroupPanel)
       {
         _syncThis = new MenuItem(ControlLibStrings.strSynchroniseThis);
@@ -1106,7 +1105,7 @@ namespace ControlLib
         _syncThis.Visible = true;
         _syncAll.Visible = true;
       }
-      else
+      else if (_syncThis != null)
       {
         _syncThis.Visible = false;
         _syncAll.Visible = false;
