@@ -217,6 +217,8 @@ namespace ControlPrimitives
 					// can change the measured size; All and TextBox keep their size.
 					if ( AutoSize == AutoSizers.Height || AutoSize == AutoSizers.Width ) 
 						doAutoSize();
+					else
+						Invalidate();
 				}
 			}
 		}
