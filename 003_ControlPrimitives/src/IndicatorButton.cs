@@ -35,6 +35,7 @@ namespace ControlPrimitives
             _uncheckedLegend = "UnChecked";
             _checked = false;
             _checkedLegend = "Checked";
+            IndicatorText = _uncheckedLegend;
 
             _txtCol = SystemColors.ControlText;
 
@@ -448,13 +449,14 @@ namespace ControlPrimitives
             // The form's DialogResult is set before Click handlers run, so a handler can still
             // override it.
             if (form != null) form.DialogResult = _dialogResult;
-            // The trace falls back to Name while no caption has been set.
+            // The trace falls back to Name while the caption is empty.
             PodConst.PodConst.TraceWriteLine(string.Format("IndicatorButton.OnClick: '{0}'", 
                 !string.IsNullOrEmpty(IndicatorText) ? IndicatorText : Name)); 
             base.OnClick(e);
         }
         protected override void OnEnter(EventArgs e)
         {
+            base.OnEnter(e);
             // Keyboard focus gives the same hover shading as the mouse. The repaint happens only
             // if the flag really changed.
             var oldMouseOver = MouseOver;
@@ -463,11 +465,13 @@ namespace ControlPrimitives
         }
         protected override void OnLeave(EventArgs e)
         {
+            base.OnLeave(e);
             MouseOver = false;
             Invalidate();
         }
         protected override void OnMouseDown(MouseEventArgs e)
         {
+            base.OnMouseDown(e);
             try
             {
                 // Focus is taken for any mouse button. Only the left button starts a press.
@@ -493,6 +497,7 @@ namespace ControlPrimitives
         }
         protected override void OnMouseEnter(EventArgs e)
         {
+            base.OnMouseEnter(e);
             try
             {
             var oldMouseOver = MouseOver;
@@ -507,11 +512,13 @@ namespace ControlPrimitives
         }
         protected override void OnMouseLeave(EventArgs e)
         {
+            base.OnMouseLeave(e);
             MouseOver = false;
             Invalidate();
         }
         protected override void OnMouseMove(MouseEventArgs mea)
         {
+            base.OnMouseMove(mea);
             try
             {
               var oldDrawDown = _buttonDrawDown;
