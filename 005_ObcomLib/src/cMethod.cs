@@ -816,7 +816,7 @@ namespace ObcomLib
                                        assignment.DataType, Param, 0);
                   // The visit history is carried forward with this assignment added, so later hops
                   // see the full path.
-                  msgToSend.AssignmentVisits = originalMsg.AssignmentVisits;
+                  msgToSend.AssignmentVisits = new List<sAssignment>(originalMsg.AssignmentVisits);
                   msgToSend.AssignmentVisits.Add(assignment);
                   if (ObcomType == DataTypes.Blob)
                     msgToSend.Data = this.abyData;
