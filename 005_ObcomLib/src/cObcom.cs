@@ -747,7 +747,7 @@ namespace ObcomLib
                     uint methodKey = cObcom.MakeMethodKey(mindex, voice - 1, layerIndex);
                     if ((layerIndex > 0) && (scanRate == ScanRates.Once))
                     {
-                        _methods[methodKey].HasValidSubscribers = true;
+                        SetMethodHasValidSubscribers(methodKey);
                     }
                     if (_methods.Exists(methodKey))
                     {
