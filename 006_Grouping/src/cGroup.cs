@@ -59,7 +59,7 @@ namespace Grouping
    {
     return
     Links.Keys
-         .Where(key => key != 0)
+         .Where(key => key != 0 && Links[key].NetNodeModule != null)
          .Select(key => Links[key].NetNodeModule.NetNode)
          .ToList();
    }
@@ -276,7 +276,7 @@ namespace Grouping
    {
     // Returns the first link whose node matches, including key 0; a node with several modules
     // gives only one key.
-    if(Links[linkIndex].NetNodeModule.NetNode == netNode)
+    if(Links[linkIndex].NetNodeModule != null && Links[linkIndex].NetNodeModule.NetNode == netNode)
     {
      return linkIndex;
     }
