@@ -110,8 +110,8 @@ namespace LoaderLib
 
 		private void GangUpdateTimerTick(object sender, EventArgs e)
 		{
-		    // if all devices are sent
-			if (DevicesToBeUpdated.All(device => device.Status == LoaderStatus.Sent))
+		    // if all devices are sent or have failed
+			if (DevicesToBeUpdated.All(device => device.Status == LoaderStatus.Sent || device.Status == LoaderStatus.FailedComplete))
 			{
 				// stop timer
 				StopGangFirmwareUpdate();
