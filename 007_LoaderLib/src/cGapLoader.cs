@@ -236,8 +236,8 @@ namespace LoaderLib
                         // nSourceHandle is the object handle that appears as if it sent the message
                         FlashFromImage(sourceHandle, destHandle, isReset);
 
-                        // Also reached when LoadDevice fails, because it logs the error and
-                        // returns.
+                        // Not reached when LoadDevice fails, because it logs the error and
+                        // rethrows it.
                         operationState = PodConst.OperationState.FirmwareLoaded;
                     }
                     else
@@ -246,7 +246,10 @@ namespace LoaderLib
                     }
                 }
             }
-            catch { }
+            catch (Exception ex)
+            {
+                SystemLogging.SystemLog.WarningDialog(ex.Message, Strings.strFileError);
+            }
         }
 
 
@@ -267,9 +270,9 @@ namespace LoaderLib
                 i = Length;
                 if (i == 0) return;        // nothing to do
 
-                // Length includes the 3 reserved words, so this XOR runs 3 entries past the loaded
-                // data; those entries are whatever the array still holds.
-                UInt32 checksum = CheckSum(ref auData, 3, i);  // the 3 is because 3 headers had to be removed
+                // Length includes the 3 reserved words, so the XOR covers only the Length - 3
+                // loaded code words.
+                UInt32 checksum = CheckSum(ref auData, 3, i - 3);  // the 3 is because 3 headers had to be removed
 
                 // Head data
                 int index = 0;
@@ -308,6 +311,7 @@ namespace LoaderLib
             catch (Exception ex)
             {
                 PodConst.TraceWriteLine(ex.ToString());
+                throw;
             }
         }// End of LoadDevice
 

@@ -81,9 +81,9 @@ namespace PodWare.Tests
         /// version (the stand-in takes it as the new firmware's). A "{0}" in the name becomes the
         /// file's byte sum.
         /// </summary>
-        private static string Dfw(string name, int model, int version)
+        private static string Dfw(string name, int model, int version, int words = 100)
         {
-            byte[] bytes = new[] { model, version, 0, version }.Concat(Enumerable.Range(1, 100).Select(word => word * 0x01010101))
+            byte[] bytes = new[] { model, version, 0, version }.Concat(Enumerable.Range(1, words).Select(word => word * 0x01010101))
                 .SelectMany(word => Enumerable.Reverse(BitConverter.GetBytes(word))).ToArray();
             string path = Path.Combine(Path.GetTempPath(), string.Format(name, ((ushort)bytes.Sum(b => b)).ToString("X4")));
             File.WriteAllBytes(path, bytes);
@@ -134,6 +134,12 @@ namespace PodWare.Tests
                 Assert.Equal(new[] { "Firmware Version" }, user.Captions);
                 Assert.Equal(1200, gap.Version);
                 Assert.Equal("1.200", form.Devices.Items[0].SubItems[3].Text);
+
+                // An image that fills the loader's 64000 words, its 3 header words included.
+                user.File = Dfw("big.dfw", 1104, 1300, 63996);
+                Assert.Equal(OperationState.FirmwareLoaded, form.UpdateFirmware(node));
+                Assert.True(ControlPanelTests.Until(() => Status(form) == "Front: version 1.300"));
+                Assert.Equal(1300, gap.Version);
                 Close(form);
             }
         }
@@ -153,7 +159,10 @@ namespace PodWare.Tests
                 Assert.NotEqual(OperationState.FirmwareLoaded, form.UpdateFirmware(node));
                 user.File = Dfw("jig_#0000.dfw", 1258, 1200);
                 Assert.NotEqual(OperationState.FirmwareLoaded, form.UpdateFirmware(node));
-                Assert.Equal(new[] { "Wrong Model", "File Error" }, user.Captions);
+                // A checksum name without its 4 hex digits.
+                user.File = Dfw("jig_#new.dfw", 1258, 1200);
+                Assert.NotEqual(OperationState.FirmwareLoaded, form.UpdateFirmware(node));
+                Assert.Equal(new[] { "Wrong Model", "File Error", "File Error" }, user.Captions);
                 Assert.Equal(1130, node.FirmwareVersion);
                 Assert.Equal(0, jig.Flashes);
                 Close(form);
