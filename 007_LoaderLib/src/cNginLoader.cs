@@ -223,11 +223,13 @@ namespace LoaderLib
 				}
 
 				// Completed is set only when the upload call returns without throwing; any
-				// exception is swallowed and leaves operationState as it was.
+				// exception is logged and shown to the user and leaves operationState as it was.
 				operationState = PodConst.OperationState.Completed;
 			}
-			catch (Exception)
+			catch (Exception ex)
 			{
+				TraceEvent.TraceWriteLine(string.Format("Firmware update failed: {0}", ex));
+				SystemLog.WarningDialog(ex.Message, ResourceFile.strFirmwareVersion, false);
 			}
 		}
 
