@@ -171,6 +171,7 @@ namespace PodWare
             {
                 //---------------- Event handler for combo box ------------------
                 var cb = (ComboBox)e.Control;
+                cb.SelectedIndexChanged -= cb_SelectedIndexChanged;
                 cb.SelectedIndexChanged += cb_SelectedIndexChanged;
             }
             catch
@@ -181,6 +182,7 @@ namespace PodWare
             {
                 //---------------- Event handler for text box ------------------
                 var tb = (TextBox)e.Control;
+                tb.TextChanged -= tb_TextChanged;
                 tb.TextChanged += tb_TextChanged;
             }
             catch
