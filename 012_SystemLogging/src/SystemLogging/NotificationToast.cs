@@ -45,7 +45,10 @@ namespace SystemLogging
             }
             catch (Exception)
             {
-                _notificationToast.Close();
+                if (_notificationToast != null)
+                {
+                    _notificationToast.Close();
+                }
             }
         }
 
