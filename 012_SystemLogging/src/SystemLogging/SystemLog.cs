@@ -481,6 +481,12 @@ namespace SystemLogging
             string secondDate = DateTime.Now.Day + DateTime.Now.Month.ToString() + DateTime.Now.Year;
             string archivedFilePath = FileLocation + 
                                       "PodWareLogFile_" + firstDate + "-" + secondDate + ".csv";
+            int suffix = 1;
+            while (System.IO.File.Exists(archivedFilePath))
+            {
+                archivedFilePath = FileLocation + 
+                                   "PodWareLogFile_" + firstDate + "-" + secondDate + "_" + suffix++ + ".csv";
+            }
             System.IO.File.Move(FilePath, archivedFilePath);
             // The original file has just been moved, so a fresh file with a header and a version
             // row is created at FilePath.
