@@ -186,7 +186,7 @@ namespace SystemLogging
             try
             {
                 PodConst.PodConst.TraceWriteLine(string.Format("TransDialog: Load"));
-                Opacity = 1;
+                Opacity = 0;
                 Showing = true;
                 _clock.Start();
             }
