@@ -10,63 +10,63 @@ namespace DalroTia
             System.ComponentModel.ComponentResourceManager resources = new System.ComponentModel.ComponentResourceManager(typeof(GapXoverPanel));
 
             // ctlIndMute5
-            ((ControlLib.ctlControlBase)(this.ctlIndMute5)).ExcludeFromChecksum = false;
-            ((ControlLib.ctlControlBase)(this.ctlIndMute5)).InPreset = true;
-            ((ControlLib.ctlControlBase)(this.ctlIndMute5)).Label = "Label";
-            ((ControlLib.ctlControlBase)(this.ctlIndMute5)).LabelPosition = ControlLib.LabelPositions.NoLabel;
+            this.ctlIndMute5.ExcludeFromChecksum = false;
+            this.ctlIndMute5.InPreset = true;
+            this.ctlIndMute5.Label = "Label";
+            this.ctlIndMute5.LabelPosition = ControlLib.LabelPositions.NoLabel;
             this.ctlIndMute5.LegendActive = "";
             this.ctlIndMute5.LegendInactive = "";
             this.ctlIndMute5.LegendIntermediate = "";
             this.ctlIndMute5.Location = new System.Drawing.Point(127, 204);
-            ((ControlLib.ctlControlBase)(this.ctlIndMute5)).Method = ObcomLib.Methods.PropertyValue;
-            ((ControlLib.ctlControlBase)(this.ctlIndMute5)).MethodName = "Mute";
+            this.ctlIndMute5.Method = ObcomLib.Methods.PropertyValue;
+            this.ctlIndMute5.MethodName = "Mute";
             this.ctlIndMute5.Name = "ctlIndMute5";
-            ((ControlLib.ctlControlBase)(this.ctlIndMute5)).ObcomGranularity = 1;
-            ((ControlLib.ctlControlBase)(this.ctlIndMute5)).Parameter = 0;
-            ((ControlLib.ctlControlBase)(this.ctlIndMute5)).PathName = "Out5";
-            ((ControlLib.ctlControlBase)(this.ctlIndMute5)).ScanRate = ObcomLib.ScanRates.Medium;
-            ((ControlLib.ctlControlBase)(this.ctlIndMute5)).SectionName = "Gain";
-            ((ControlLib.ctlControlBase)(this.ctlIndMute5)).ShowLabel = false;
+            this.ctlIndMute5.ObcomGranularity = 1;
+            this.ctlIndMute5.Parameter = 0;
+            this.ctlIndMute5.PathName = "Out5";
+            this.ctlIndMute5.ScanRate = ObcomLib.ScanRates.Medium;
+            this.ctlIndMute5.SectionName = "Gain";
+            this.ctlIndMute5.ShowLabel = false;
             this.ctlIndMute5.ShowValue = false;
             this.ctlIndMute5.Size = new System.Drawing.Size(8, 8);
             this.ctlIndMute5.TabIndex = 57;
             this.ctlIndMute5.TabStop = false;
             this.ctlIndMute5.Tag = "ObControl";
-            ((ControlLib.ctlControlBase)(this.ctlIndMute5)).Voiced = true;
+            this.ctlIndMute5.Voiced = true;
 
             // ctlIndMute6
             this.ctlIndMute6.BackColor = System.Drawing.Color.Transparent;
-            ((ControlLib.ctlControlBase)(this.ctlIndMute6)).BandwidthUnit = ControlLib.BandwidthUnits.LowFrequency;
+            this.ctlIndMute6.BandwidthUnit = ControlLib.BandwidthUnits.LowFrequency;
             this.ctlIndMute6.BoxWidth = 0;
             this.ctlIndMute6.ColorActive = System.Drawing.Color.Red;
             this.ctlIndMute6.ColorInactive = System.Drawing.Color.Black;
             this.ctlIndMute6.ColorIntermediate = System.Drawing.Color.Black;
-            ((ControlLib.ctlControlBase)(this.ctlIndMute6)).DataType = ObcomLib.DataTypes.Logic;
-            ((ControlLib.ctlControlBase)(this.ctlIndMute6)).DelayUnit = ControlLib.DelayUnits.Delay;
-            ((ControlLib.ctlControlBase)(this.ctlIndMute6)).DestinationObject = 140;
-            ((ControlLib.ctlControlBase)(this.ctlIndMute6)).ExcludeFromChecksum = false;
-            ((ControlLib.ctlControlBase)(this.ctlIndMute6)).InPreset = true;
-            ((ControlLib.ctlControlBase)(this.ctlIndMute6)).Label = "Mute";
-            ((ControlLib.ctlControlBase)(this.ctlIndMute6)).LabelPosition = ControlLib.LabelPositions.Bottom;
+            this.ctlIndMute6.DataType = ObcomLib.DataTypes.Logic;
+            this.ctlIndMute6.DelayUnit = ControlLib.DelayUnits.Delay;
+            this.ctlIndMute6.DestinationObject = 140;
+            this.ctlIndMute6.ExcludeFromChecksum = false;
+            this.ctlIndMute6.InPreset = true;
+            this.ctlIndMute6.Label = "Mute";
+            this.ctlIndMute6.LabelPosition = ControlLib.LabelPositions.Bottom;
             this.ctlIndMute6.LegendActive = "";
             this.ctlIndMute6.LegendInactive = "";
             this.ctlIndMute6.LegendIntermediate = "";
             this.ctlIndMute6.Location = new System.Drawing.Point(143, 204);
-            ((ControlLib.ctlControlBase)(this.ctlIndMute6)).Method = ObcomLib.Methods.PropertyValue;
-            ((ControlLib.ctlControlBase)(this.ctlIndMute6)).MethodName = "Mute";
+            this.ctlIndMute6.Method = ObcomLib.Methods.PropertyValue;
+            this.ctlIndMute6.MethodName = "Mute";
             this.ctlIndMute6.Name = "ctlIndMute6";
-            ((ControlLib.ctlControlBase)(this.ctlIndMute6)).ObcomGranularity = 1;
-            ((ControlLib.ctlControlBase)(this.ctlIndMute6)).Parameter = 0;
-            ((ControlLib.ctlControlBase)(this.ctlIndMute6)).PathName = "Out6";
-            ((ControlLib.ctlControlBase)(this.ctlIndMute6)).ScanRate = ObcomLib.ScanRates.Medium;
-            ((ControlLib.ctlControlBase)(this.ctlIndMute6)).SectionName = "Gain";
-            ((ControlLib.ctlControlBase)(this.ctlIndMute6)).ShowLabel = false;
+            this.ctlIndMute6.ObcomGranularity = 1;
+            this.ctlIndMute6.Parameter = 0;
+            this.ctlIndMute6.PathName = "Out6";
+            this.ctlIndMute6.ScanRate = ObcomLib.ScanRates.Medium;
+            this.ctlIndMute6.SectionName = "Gain";
+            this.ctlIndMute6.ShowLabel = false;
             this.ctlIndMute6.ShowValue = false;
             this.ctlIndMute6.Size = new System.Drawing.Size(8, 8);
             this.ctlIndMute6.TabIndex = 57;
             this.ctlIndMute6.TabStop = false;
             this.ctlIndMute6.Tag = "ObControl";
-            ((ControlLib.ctlControlBase)(this.ctlIndMute6)).Voiced = true;
+            this.ctlIndMute6.Voiced = true;
 
             // lblMute
             this.lblMute.BackColor = System.Drawing.Color.Transparent;
@@ -81,10 +81,10 @@ namespace DalroTia
             this.lblMute.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
 
             // ctlFreeTextDevName
-            ((ControlLib.ctlControlBase)(this.ctlFreeTextDevName)).AlwaysSync = true;
+            this.ctlFreeTextDevName.AlwaysSync = true;
             this.ctlFreeTextDevName.BackColor = System.Drawing.Color.Transparent;
-            ((ControlLib.ctlControlBase)(this.ctlFreeTextDevName)).BandwidthUnit = ControlLib.BandwidthUnits.LowFrequency;
-            ((ControlLib.ctlControlBase)(this.ctlFreeTextDevName)).Blob = new byte[] {
+            this.ctlFreeTextDevName.BandwidthUnit = ControlLib.BandwidthUnits.LowFrequency;
+            this.ctlFreeTextDevName.Blob = new byte[] {
         ((byte)(32)),
         ((byte)(32)),
         ((byte)(32)),
@@ -97,27 +97,27 @@ namespace DalroTia
         ((byte)(32)),
         ((byte)(32)),
         ((byte)(32))};
-            ((ControlLib.ctlControlTextBox)(this.ctlFreeTextDevName)).BoxWidth = 0;
-            ((ControlLib.ctlControlBase)(this.ctlFreeTextDevName)).DataType = ObcomLib.DataTypes.FreeText8;
-            ((ControlLib.ctlControlBase)(this.ctlFreeTextDevName)).DelayUnit = ControlLib.DelayUnits.Delay;
-            ((ControlLib.ctlControlBase)(this.ctlFreeTextDevName)).DestinationObject = 1;
-            ((ControlLib.ctlControlBase)(this.ctlFreeTextDevName)).ExcludeFromSerialization = true;
+            this.ctlFreeTextDevName.BoxWidth = 0;
+            this.ctlFreeTextDevName.DataType = ObcomLib.DataTypes.FreeText8;
+            this.ctlFreeTextDevName.DelayUnit = ControlLib.DelayUnits.Delay;
+            this.ctlFreeTextDevName.DestinationObject = 1;
+            this.ctlFreeTextDevName.ExcludeFromSerialization = true;
             this.ctlFreeTextDevName.Font = new System.Drawing.Font("Microsoft Sans Serif", 8.25F);
-            ((ControlLib.ctlControlBase)(this.ctlFreeTextDevName)).Label = "Device Name";
-            ((ControlLib.ctlControlBase)(this.ctlFreeTextDevName)).LabelPosition = ControlLib.LabelPositions.Left;
+            this.ctlFreeTextDevName.Label = "Device Name";
+            this.ctlFreeTextDevName.LabelPosition = ControlLib.LabelPositions.Left;
             this.ctlFreeTextDevName.Location = new System.Drawing.Point(0, 2);
-            ((ControlLib.ctlControlBase)(this.ctlFreeTextDevName)).Method = ObcomLib.Methods.PropertyBlob;
-            ((ControlLib.ctlControlBase)(this.ctlFreeTextDevName)).MethodName = null;
+            this.ctlFreeTextDevName.Method = ObcomLib.Methods.PropertyBlob;
+            this.ctlFreeTextDevName.MethodName = null;
             this.ctlFreeTextDevName.Name = "ctlFreeTextDevName";
-            ((ControlLib.ctlControlBase)(this.ctlFreeTextDevName)).ObcomGranularity = 1;
-            ((ControlLib.ctlControlBase)(this.ctlFreeTextDevName)).ObcomMax = 12;
-            ((ControlLib.ctlControlBase)(this.ctlFreeTextDevName)).ObcomMin = 0;
-            ((ControlLib.ctlControlBase)(this.ctlFreeTextDevName)).Parameter = 12;
-            ((ControlLib.ctlControlBase)(this.ctlFreeTextDevName)).PathName = null;
-            ((ControlLib.ctlControlTextBox)(this.ctlFreeTextDevName)).ReadOnly = true;
-            ((ControlLib.ctlControlBase)(this.ctlFreeTextDevName)).ScanRate = ObcomLib.ScanRates.Medium;
-            ((ControlLib.ctlControlBase)(this.ctlFreeTextDevName)).SectionName = null;
-            ((ControlLib.ctlControlBase)(this.ctlFreeTextDevName)).ShowLabel = false;
+            this.ctlFreeTextDevName.ObcomGranularity = 1;
+            this.ctlFreeTextDevName.ObcomMax = 12;
+            this.ctlFreeTextDevName.ObcomMin = 0;
+            this.ctlFreeTextDevName.Parameter = 12;
+            this.ctlFreeTextDevName.PathName = null;
+            this.ctlFreeTextDevName.ReadOnly = true;
+            this.ctlFreeTextDevName.ScanRate = ObcomLib.ScanRates.Medium;
+            this.ctlFreeTextDevName.SectionName = null;
+            this.ctlFreeTextDevName.ShowLabel = false;
             this.ctlFreeTextDevName.Size = new System.Drawing.Size(140, 21);
             this.ctlFreeTextDevName.TabIndex = 0;
             this.ctlFreeTextDevName.TabStop = false;
