@@ -7,8 +7,7 @@ namespace DalroTia
     public partial class GapXoverPanel
     {
         /// <summary>
-        /// Seconds a preset change waits for the device's answer; the Out 3 band 3 bandwidth box
-        /// also takes it as TabIndex, between its frequency (2) and gain (18) boxes.
+        /// Seconds a preset change waits for the device's answer.
         /// </summary>
         private const int PRESET_CHANGE_REQUEST_SECS = 10;
 

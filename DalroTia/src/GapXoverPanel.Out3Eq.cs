@@ -156,7 +156,7 @@ namespace DalroTia {
             ctlWidth33.SectionName = "Parametric3";
             ctlWidth33.ShowLabel = false;
             ctlWidth33.Size = new System.Drawing.Size(64, 21);
-            ctlWidth33.TabIndex = PRESET_CHANGE_REQUEST_SECS;
+            ctlWidth33.TabIndex = 10;
             ctlWidth33.Tag = "ObControl";
             ctlUDSpin53.BackColor = System.Drawing.Color.Transparent;
             ctlUDSpin53.BandwidthUnit = ControlLib.BandwidthUnits.Octaves;
