@@ -505,7 +505,7 @@ namespace DalroTia
         /// </summary>
         private void SetNumberOfOutputs(Control panel, int channels)
         {
-            hidePanel = new HidePanel { Dock = DockStyle.Fill, ThemeData = ThemeData, d = ControlServiceEvent };
+            hidePanel = new HidePanel { Dock = DockStyle.Fill, ThemeData = ThemeData, ControlServiceEvent = ControlServiceEvent };
             tabOemHides.Controls.Add(hidePanel);
             hidePanel.SetNumberOfOutputs(hidePanel, channels);
             if (channels >= 5)

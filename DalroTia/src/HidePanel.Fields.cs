@@ -15,7 +15,7 @@ namespace DalroTia
         /// Takes each hide box the Hide All and Unhide All buttons change to the device; the
         /// holder sets it to its panel's ControlServiceEvent.
         /// </summary>
-        public ctlControlBase.ControlServiceEventHandler d;
+        public ctlControlBase.ControlServiceEventHandler ControlServiceEvent;
 
         private ControlLib.spnlGroupBox groupBox4;
         private ControlLib.ctlCheckBoxHide ctlCheckBoxHide5;

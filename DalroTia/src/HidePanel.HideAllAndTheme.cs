@@ -107,8 +107,8 @@ namespace DalroTia
                                 box.Parameter = 1;
                                 box.Changed = true;
                                 //execute event handler
-                                if (d != null)
-                                    d(box);
+                                if (ControlServiceEvent != null)
+                                    ControlServiceEvent(box);
                             }
                         }
                     }
@@ -148,8 +148,8 @@ namespace DalroTia
                                 box.Parameter = 0;
                                 box.Changed = true;
                                 //execute event handler
-                                if (d != null)
-                                    d(box);
+                                if (ControlServiceEvent != null)
+                                    ControlServiceEvent(box);
                             }
                         }
                     }
