@@ -283,8 +283,7 @@ namespace DalroTia
             {
                 // The full exception text, including the stack trace, is written to the trace and
                 // nothing is rethrown. Callers cannot tell that the setup failed.
-                string txt = ex.ToString ();
-                PodConst.PodConst.TraceWriteLine(txt);
+                PodConst.PodConst.TraceWriteLine(ex.ToString());
             }
         }
 
