@@ -4,7 +4,6 @@ using System.ComponentModel;
 using StackLib;
 
 using ObcomLib;
-using StackLib;
 
 using ControlLib;
 using ControlPrimitives;
