@@ -28,7 +28,7 @@ namespace DalroTia
 			ctlCheckBoxHide127.SectionName = "Parametric5";
 			ctlCheckBoxHide127.Size = new System.Drawing.Size(40, 14);
 			ctlCheckBoxHide127.TabIndex = 46;
-			ctlCheckBoxHide127.Tag = (object)"ObControl";
+			ctlCheckBoxHide127.Tag = "ObControl";
 			ctlCheckBoxHide128.BackColor = System.Drawing.Color.Transparent;
 			ctlCheckBoxHide128.BandwidthUnit = ControlLib.BandwidthUnits.MilliSeconds;
 			ctlCheckBoxHide128.Changed = false;
@@ -53,7 +53,7 @@ namespace DalroTia
 			ctlCheckBoxHide128.SectionName = "Parametric6";
 			ctlCheckBoxHide128.Size = new System.Drawing.Size(40, 14);
 			ctlCheckBoxHide128.TabIndex = 46;
-			ctlCheckBoxHide128.Tag = (object)"ObControl";
+			ctlCheckBoxHide128.Tag = "ObControl";
 			ctlCheckBoxHide129.BackColor = System.Drawing.Color.Transparent;
 			ctlCheckBoxHide129.BandwidthUnit = ControlLib.BandwidthUnits.MilliSeconds;
 			ctlCheckBoxHide129.Changed = false;
@@ -78,7 +78,7 @@ namespace DalroTia
 			ctlCheckBoxHide129.SectionName = "Parametric6";
 			ctlCheckBoxHide129.Size = new System.Drawing.Size(88, 14);
 			ctlCheckBoxHide129.TabIndex = 44;
-			ctlCheckBoxHide129.Tag = (object)"ObControl";
+			ctlCheckBoxHide129.Tag = "ObControl";
 			ctlCheckBoxHide130.BackColor = System.Drawing.Color.Transparent;
 			ctlCheckBoxHide130.BandwidthUnit = ControlLib.BandwidthUnits.MilliSeconds;
 			ctlCheckBoxHide130.Changed = false;
@@ -103,7 +103,7 @@ namespace DalroTia
 			ctlCheckBoxHide130.SectionName = "Parametric6";
 			ctlCheckBoxHide130.Size = new System.Drawing.Size(32, 14);
 			ctlCheckBoxHide130.TabIndex = 45;
-			ctlCheckBoxHide130.Tag = (object)"ObControl";
+			ctlCheckBoxHide130.Tag = "ObControl";
 			ctlCheckBoxHide131.BackColor = System.Drawing.Color.Transparent;
 			ctlCheckBoxHide131.BandwidthUnit = ControlLib.BandwidthUnits.MilliSeconds;
 			ctlCheckBoxHide131.Changed = false;
@@ -128,7 +128,7 @@ namespace DalroTia
 			ctlCheckBoxHide131.SectionName = "ShelfHigh";
 			ctlCheckBoxHide131.Size = new System.Drawing.Size(32, 14);
 			ctlCheckBoxHide131.TabIndex = 43;
-			ctlCheckBoxHide131.Tag = (object)"ObControl";
+			ctlCheckBoxHide131.Tag = "ObControl";
 			ctlCheckBoxHide132.BackColor = System.Drawing.Color.Transparent;
 			ctlCheckBoxHide132.BandwidthUnit = ControlLib.BandwidthUnits.MilliSeconds;
 			ctlCheckBoxHide132.Changed = false;
@@ -153,7 +153,7 @@ namespace DalroTia
 			ctlCheckBoxHide132.SectionName = "ShelfHigh";
 			ctlCheckBoxHide132.Size = new System.Drawing.Size(72, 14);
 			ctlCheckBoxHide132.TabIndex = 43;
-			ctlCheckBoxHide132.Tag = (object)"ObControl";
+			ctlCheckBoxHide132.Tag = "ObControl";
 			ctlCheckBoxHide133.BackColor = System.Drawing.Color.Transparent;
 			ctlCheckBoxHide133.BandwidthUnit = ControlLib.BandwidthUnits.MilliSeconds;
 			ctlCheckBoxHide133.Changed = false;
@@ -178,7 +178,7 @@ namespace DalroTia
 			ctlCheckBoxHide133.SectionName = "ShelfHigh";
 			ctlCheckBoxHide133.Size = new System.Drawing.Size(40, 14);
 			ctlCheckBoxHide133.TabIndex = 43;
-			ctlCheckBoxHide133.Tag = (object)"ObControl";
+			ctlCheckBoxHide133.Tag = "ObControl";
 			ctlCheckBoxHide134.BackColor = System.Drawing.Color.Transparent;
 			ctlCheckBoxHide134.BandwidthUnit = ControlLib.BandwidthUnits.MilliSeconds;
 			ctlCheckBoxHide134.Changed = false;
@@ -203,7 +203,7 @@ namespace DalroTia
 			ctlCheckBoxHide134.SectionName = "Source";
 			ctlCheckBoxHide134.Size = new System.Drawing.Size(56, 14);
 			ctlCheckBoxHide134.TabIndex = 43;
-			ctlCheckBoxHide134.Tag = (object)"ObControl";
+			ctlCheckBoxHide134.Tag = "ObControl";
 			ctlCheckBoxHide135.BackColor = System.Drawing.Color.Transparent;
 			ctlCheckBoxHide135.BandwidthUnit = ControlLib.BandwidthUnits.MilliSeconds;
 			ctlCheckBoxHide135.Changed = false;
@@ -228,7 +228,7 @@ namespace DalroTia
 			ctlCheckBoxHide135.SectionName = "Limiter";
 			ctlCheckBoxHide135.Size = new System.Drawing.Size(56, 14);
 			ctlCheckBoxHide135.TabIndex = 43;
-			ctlCheckBoxHide135.Tag = (object)"ObControl";
+			ctlCheckBoxHide135.Tag = "ObControl";
 			gbxHide2.BackColor = System.Drawing.Color.Transparent;
 			gbxHide2.Controls.Add(ctlCheckBoxHide136);
 			gbxHide2.Controls.Add(ctlCheckBoxHide137);
@@ -269,7 +269,7 @@ namespace DalroTia
 			gbxHide2.Size = new System.Drawing.Size(160, 232);
 			gbxHide2.TabIndex = 30;
 			gbxHide2.TabStop = false;
-			gbxHide2.Tag = (object)"SubPanel";
+			gbxHide2.Tag = "SubPanel";
 			gbxHide2.Text = "Out 2";
 			ctlCheckBoxHide136.BackColor = System.Drawing.Color.Transparent;
 			ctlCheckBoxHide136.BandwidthUnit = ControlLib.BandwidthUnits.MilliSeconds;
@@ -295,7 +295,7 @@ namespace DalroTia
 			ctlCheckBoxHide136.SectionName = "Parametric1";
 			ctlCheckBoxHide136.Size = new System.Drawing.Size(40, 14);
 			ctlCheckBoxHide136.TabIndex = 46;
-			ctlCheckBoxHide136.Tag = (object)"ObControl";
+			ctlCheckBoxHide136.Tag = "ObControl";
 			ctlCheckBoxHide137.BackColor = System.Drawing.Color.Transparent;
 			ctlCheckBoxHide137.BandwidthUnit = ControlLib.BandwidthUnits.MilliSeconds;
 			ctlCheckBoxHide137.Changed = false;
@@ -320,7 +320,7 @@ namespace DalroTia
 			ctlCheckBoxHide137.SectionName = "Parametric1";
 			ctlCheckBoxHide137.Size = new System.Drawing.Size(32, 14);
 			ctlCheckBoxHide137.TabIndex = 45;
-			ctlCheckBoxHide137.Tag = (object)"ObControl";
+			ctlCheckBoxHide137.Tag = "ObControl";
 			ctlCheckBoxHide138.BackColor = System.Drawing.Color.Transparent;
 			ctlCheckBoxHide138.BandwidthUnit = ControlLib.BandwidthUnits.MilliSeconds;
 			ctlCheckBoxHide138.Changed = false;
@@ -345,7 +345,7 @@ namespace DalroTia
 			ctlCheckBoxHide138.SectionName = "Parametric1";
 			ctlCheckBoxHide138.Size = new System.Drawing.Size(88, 14);
 			ctlCheckBoxHide138.TabIndex = 44;
-			ctlCheckBoxHide138.Tag = (object)"ObControl";
+			ctlCheckBoxHide138.Tag = "ObControl";
 			ctlCheckBoxHide139.BackColor = System.Drawing.Color.Transparent;
 			ctlCheckBoxHide139.BandwidthUnit = ControlLib.BandwidthUnits.MilliSeconds;
 			ctlCheckBoxHide139.Changed = false;
@@ -370,7 +370,7 @@ namespace DalroTia
 			ctlCheckBoxHide139.SectionName = "FilterLP";
 			ctlCheckBoxHide139.Size = new System.Drawing.Size(72, 14);
 			ctlCheckBoxHide139.TabIndex = 43;
-			ctlCheckBoxHide139.Tag = (object)"ObControl";
+			ctlCheckBoxHide139.Tag = "ObControl";
 			ctlCheckBoxHide140.BackColor = System.Drawing.Color.Transparent;
 			ctlCheckBoxHide140.BandwidthUnit = ControlLib.BandwidthUnits.MilliSeconds;
 			ctlCheckBoxHide140.Changed = false;
@@ -395,7 +395,7 @@ namespace DalroTia
 			ctlCheckBoxHide140.SectionName = "FilterLP";
 			ctlCheckBoxHide140.Size = new System.Drawing.Size(80, 14);
 			ctlCheckBoxHide140.TabIndex = 42;
-			ctlCheckBoxHide140.Tag = (object)"ObControl";
+			ctlCheckBoxHide140.Tag = "ObControl";
 			ctlCheckBoxHide141.BackColor = System.Drawing.Color.Transparent;
 			ctlCheckBoxHide141.BandwidthUnit = ControlLib.BandwidthUnits.MilliSeconds;
 			ctlCheckBoxHide141.DataType = ObcomLib.DataTypes.dtUByte;
@@ -419,7 +419,7 @@ namespace DalroTia
 			ctlCheckBoxHide141.SectionName = "Gain";
 			ctlCheckBoxHide141.Size = new System.Drawing.Size(40, 14);
 			ctlCheckBoxHide141.TabIndex = 41;
-			ctlCheckBoxHide141.Tag = (object)"ObControl";
+			ctlCheckBoxHide141.Tag = "ObControl";
 			ctlCheckBoxHide142.BackColor = System.Drawing.Color.Transparent;
 			ctlCheckBoxHide142.BandwidthUnit = ControlLib.BandwidthUnits.MilliSeconds;
 			ctlCheckBoxHide142.Changed = false;
@@ -444,7 +444,7 @@ namespace DalroTia
 			ctlCheckBoxHide142.SectionName = "Delay";
 			ctlCheckBoxHide142.Size = new System.Drawing.Size(80, 14);
 			ctlCheckBoxHide142.TabIndex = 40;
-			ctlCheckBoxHide142.Tag = (object)"ObControl";
+			ctlCheckBoxHide142.Tag = "ObControl";
 			ctlCheckBoxHide143.BackColor = System.Drawing.Color.Transparent;
 			ctlCheckBoxHide143.BandwidthUnit = ControlLib.BandwidthUnits.MilliSeconds;
 			ctlCheckBoxHide143.DataType = ObcomLib.DataTypes.dtUByte;
@@ -468,7 +468,7 @@ namespace DalroTia
 			ctlCheckBoxHide143.SectionName = "Gain";
 			ctlCheckBoxHide143.Size = new System.Drawing.Size(40, 14);
 			ctlCheckBoxHide143.TabIndex = 36;
-			ctlCheckBoxHide143.Tag = (object)"ObControl";
+			ctlCheckBoxHide143.Tag = "ObControl";
 			ctlCheckBoxHide144.BackColor = System.Drawing.Color.Transparent;
 			ctlCheckBoxHide144.BandwidthUnit = ControlLib.BandwidthUnits.MilliSeconds;
 			ctlCheckBoxHide144.Changed = false;
@@ -493,7 +493,7 @@ namespace DalroTia
 			ctlCheckBoxHide144.SectionName = "FilterHP";
 			ctlCheckBoxHide144.Size = new System.Drawing.Size(72, 14);
 			ctlCheckBoxHide144.TabIndex = 39;
-			ctlCheckBoxHide144.Tag = (object)"ObControl";
+			ctlCheckBoxHide144.Tag = "ObControl";
 			ctlCheckBoxHide145.BackColor = System.Drawing.Color.Transparent;
 			ctlCheckBoxHide145.BandwidthUnit = ControlLib.BandwidthUnits.MilliSeconds;
 			ctlCheckBoxHide145.Changed = false;
@@ -518,7 +518,7 @@ namespace DalroTia
 			ctlCheckBoxHide145.SectionName = "FilterHP";
 			ctlCheckBoxHide145.Size = new System.Drawing.Size(80, 14);
 			ctlCheckBoxHide145.TabIndex = 38;
-			ctlCheckBoxHide145.Tag = (object)"ObControl";
+			ctlCheckBoxHide145.Tag = "ObControl";
 			ctlCheckBoxHide146.BackColor = System.Drawing.Color.Transparent;
 			ctlCheckBoxHide146.BandwidthUnit = ControlLib.BandwidthUnits.MilliSeconds;
 			ctlCheckBoxHide146.Changed = false;
@@ -543,7 +543,7 @@ namespace DalroTia
 			ctlCheckBoxHide146.SectionName = "ShelfLow";
 			ctlCheckBoxHide146.Size = new System.Drawing.Size(40, 14);
 			ctlCheckBoxHide146.TabIndex = 43;
-			ctlCheckBoxHide146.Tag = (object)"ObControl";
+			ctlCheckBoxHide146.Tag = "ObControl";
 			ctlCheckBoxHide147.BackColor = System.Drawing.Color.Transparent;
 			ctlCheckBoxHide147.BandwidthUnit = ControlLib.BandwidthUnits.MilliSeconds;
 			ctlCheckBoxHide147.Changed = false;
@@ -568,7 +568,7 @@ namespace DalroTia
 			ctlCheckBoxHide147.SectionName = "ShelfLow";
 			ctlCheckBoxHide147.Size = new System.Drawing.Size(32, 14);
 			ctlCheckBoxHide147.TabIndex = 43;
-			ctlCheckBoxHide147.Tag = (object)"ObControl";
+			ctlCheckBoxHide147.Tag = "ObControl";
 			ctlCheckBoxHide148.BackColor = System.Drawing.Color.Transparent;
 			ctlCheckBoxHide148.BandwidthUnit = ControlLib.BandwidthUnits.MilliSeconds;
 			ctlCheckBoxHide148.Changed = false;
@@ -593,7 +593,7 @@ namespace DalroTia
 			ctlCheckBoxHide148.SectionName = "ShelfLow";
 			ctlCheckBoxHide148.Size = new System.Drawing.Size(72, 14);
 			ctlCheckBoxHide148.TabIndex = 43;
-			ctlCheckBoxHide148.Tag = (object)"ObControl";
+			ctlCheckBoxHide148.Tag = "ObControl";
 			ctlCheckBoxHide149.BackColor = System.Drawing.Color.Transparent;
 			ctlCheckBoxHide149.BandwidthUnit = ControlLib.BandwidthUnits.MilliSeconds;
 			ctlCheckBoxHide149.Changed = false;
@@ -618,7 +618,7 @@ namespace DalroTia
 			ctlCheckBoxHide149.SectionName = "Parametric2";
 			ctlCheckBoxHide149.Size = new System.Drawing.Size(32, 14);
 			ctlCheckBoxHide149.TabIndex = 45;
-			ctlCheckBoxHide149.Tag = (object)"ObControl";
+			ctlCheckBoxHide149.Tag = "ObControl";
 			ctlCheckBoxHide150.BackColor = System.Drawing.Color.Transparent;
 			ctlCheckBoxHide150.BandwidthUnit = ControlLib.BandwidthUnits.MilliSeconds;
 			ctlCheckBoxHide150.Changed = false;
@@ -643,7 +643,7 @@ namespace DalroTia
 			ctlCheckBoxHide150.SectionName = "Parametric2";
 			ctlCheckBoxHide150.Size = new System.Drawing.Size(88, 14);
 			ctlCheckBoxHide150.TabIndex = 44;
-			ctlCheckBoxHide150.Tag = (object)"ObControl";
+			ctlCheckBoxHide150.Tag = "ObControl";
 			ctlCheckBoxHide151.BackColor = System.Drawing.Color.Transparent;
 			ctlCheckBoxHide151.BandwidthUnit = ControlLib.BandwidthUnits.MilliSeconds;
 			ctlCheckBoxHide151.Changed = false;
