@@ -193,8 +193,8 @@ namespace DalroTia
 			this.cFiltRespXoverHP.FrequencyObcomCoarseGranularity = 40;
 			this.cFiltRespXoverHP.FrequencyObcomCriticalValue = int.MinValue;
 			this.cFiltRespXoverHP.FrequencyObcomGranularity = 40;
-			this.cFiltRespXoverHP.FrequencyObcomMax = ((short) (32767));
-			this.cFiltRespXoverHP.FrequencyObcomMin = ((short) (-32768));
+			this.cFiltRespXoverHP.FrequencyObcomMax = 32767;
+			this.cFiltRespXoverHP.FrequencyObcomMin = -32768;
 			this.cFiltRespXoverHP.FrequencyParameter = 0;
 			this.cFiltRespXoverHP.HiPass = true;
 			this.cFiltRespXoverHP.Location = new System.Drawing.Point(200, 8);
@@ -223,16 +223,16 @@ namespace DalroTia
 			this.cBellFiltResp4.FrequencyObcomCoarseGranularity = 40;
 			this.cBellFiltResp4.FrequencyObcomCriticalValue = int.MinValue;
 			this.cBellFiltResp4.FrequencyObcomGranularity = 40;
-			this.cBellFiltResp4.FrequencyObcomMax = ((short) (32767));
-			this.cBellFiltResp4.FrequencyObcomMin = ((short) (-32768));
+			this.cBellFiltResp4.FrequencyObcomMax = 32767;
+			this.cBellFiltResp4.FrequencyObcomMin = -32768;
 			this.cBellFiltResp4.FrequencyParameter = 0;
 			this.cBellFiltResp4.LevelMethod = FilterCurveLib.cBellFiltResp.PARAM_LEVELMETHOD.PARAM_LEVELMETHOD_NORMAL;
 			this.cBellFiltResp4.LevelObcomCoarseGranularity = 40;
 			this.cBellFiltResp4.LevelObcomCriticalValue = int.MinValue;
 			this.cBellFiltResp4.LevelObcomGranularity = 40;
-			this.cBellFiltResp4.LevelObcomMax = ((short) (32767));
-			this.cBellFiltResp4.LevelObcomMin = ((short) (-32768));
-			this.cBellFiltResp4.LevelParameter = ((short) (5));
+			this.cBellFiltResp4.LevelObcomMax = 32767;
+			this.cBellFiltResp4.LevelObcomMin = -32768;
+			this.cBellFiltResp4.LevelParameter = 5;
 			this.cBellFiltResp4.Location = new System.Drawing.Point(128, 8);
 			this.cBellFiltResp4.Name = "cBellFiltResp4";
 			this.cBellFiltResp4.StartFreq = 20;
@@ -242,8 +242,8 @@ namespace DalroTia
 			this.cBellFiltResp4.WidthObcomCoarseGranularity = 40;
 			this.cBellFiltResp4.WidthObcomCriticalValue = int.MinValue;
 			this.cBellFiltResp4.WidthObcomGranularity = 40;
-			this.cBellFiltResp4.WidthObcomMax = ((short) (32767));
-			this.cBellFiltResp4.WidthObcomMin = ((short) (-32768));
+			this.cBellFiltResp4.WidthObcomMax = 32767;
+			this.cBellFiltResp4.WidthObcomMin = -32768;
 			this.cBellFiltResp4.WidthParameter = 0;
 			// 
 			// cBellFiltResp3
@@ -264,16 +264,16 @@ namespace DalroTia
 			this.cBellFiltResp3.FrequencyObcomCoarseGranularity = 40;
 			this.cBellFiltResp3.FrequencyObcomCriticalValue = int.MinValue;
 			this.cBellFiltResp3.FrequencyObcomGranularity = 40;
-			this.cBellFiltResp3.FrequencyObcomMax = ((short) (32767));
-			this.cBellFiltResp3.FrequencyObcomMin = ((short) (-32768));
+			this.cBellFiltResp3.FrequencyObcomMax = 32767;
+			this.cBellFiltResp3.FrequencyObcomMin = -32768;
 			this.cBellFiltResp3.FrequencyParameter = 0;
 			this.cBellFiltResp3.LevelMethod = FilterCurveLib.cBellFiltResp.PARAM_LEVELMETHOD.PARAM_LEVELMETHOD_NORMAL;
 			this.cBellFiltResp3.LevelObcomCoarseGranularity = 40;
 			this.cBellFiltResp3.LevelObcomCriticalValue = int.MinValue;
 			this.cBellFiltResp3.LevelObcomGranularity = 40;
-			this.cBellFiltResp3.LevelObcomMax = ((short) (32767));
-			this.cBellFiltResp3.LevelObcomMin = ((short) (-32768));
-			this.cBellFiltResp3.LevelParameter = ((short) (5));
+			this.cBellFiltResp3.LevelObcomMax = 32767;
+			this.cBellFiltResp3.LevelObcomMin = -32768;
+			this.cBellFiltResp3.LevelParameter = 5;
 			this.cBellFiltResp3.Location = new System.Drawing.Point(104, 8);
 			this.cBellFiltResp3.Name = "cBellFiltResp3";
 			this.cBellFiltResp3.StartFreq = 20;
@@ -283,8 +283,8 @@ namespace DalroTia
 			this.cBellFiltResp3.WidthObcomCoarseGranularity = 40;
 			this.cBellFiltResp3.WidthObcomCriticalValue = int.MinValue;
 			this.cBellFiltResp3.WidthObcomGranularity = 40;
-			this.cBellFiltResp3.WidthObcomMax = ((short) (32767));
-			this.cBellFiltResp3.WidthObcomMin = ((short) (-32768));
+			this.cBellFiltResp3.WidthObcomMax = 32767;
+			this.cBellFiltResp3.WidthObcomMin = -32768;
 			this.cBellFiltResp3.WidthParameter = 0;
 			// 
 			// cBellFiltResp2
@@ -305,16 +305,16 @@ namespace DalroTia
 			this.cBellFiltResp2.FrequencyObcomCoarseGranularity = 40;
 			this.cBellFiltResp2.FrequencyObcomCriticalValue = int.MinValue;
 			this.cBellFiltResp2.FrequencyObcomGranularity = 40;
-			this.cBellFiltResp2.FrequencyObcomMax = ((short) (32767));
-			this.cBellFiltResp2.FrequencyObcomMin = ((short) (-32768));
+			this.cBellFiltResp2.FrequencyObcomMax = 32767;
+			this.cBellFiltResp2.FrequencyObcomMin = -32768;
 			this.cBellFiltResp2.FrequencyParameter = 0;
 			this.cBellFiltResp2.LevelMethod = FilterCurveLib.cBellFiltResp.PARAM_LEVELMETHOD.PARAM_LEVELMETHOD_NORMAL;
 			this.cBellFiltResp2.LevelObcomCoarseGranularity = 40;
 			this.cBellFiltResp2.LevelObcomCriticalValue = int.MinValue;
 			this.cBellFiltResp2.LevelObcomGranularity = 40;
-			this.cBellFiltResp2.LevelObcomMax = ((short) (32767));
-			this.cBellFiltResp2.LevelObcomMin = ((short) (-32768));
-			this.cBellFiltResp2.LevelParameter = ((short) (5));
+			this.cBellFiltResp2.LevelObcomMax = 32767;
+			this.cBellFiltResp2.LevelObcomMin = -32768;
+			this.cBellFiltResp2.LevelParameter = 5;
 			this.cBellFiltResp2.Location = new System.Drawing.Point(80, 8);
 			this.cBellFiltResp2.Name = "cBellFiltResp2";
 			this.cBellFiltResp2.StartFreq = 20;
@@ -324,8 +324,8 @@ namespace DalroTia
 			this.cBellFiltResp2.WidthObcomCoarseGranularity = 40;
 			this.cBellFiltResp2.WidthObcomCriticalValue = int.MinValue;
 			this.cBellFiltResp2.WidthObcomGranularity = 40;
-			this.cBellFiltResp2.WidthObcomMax = ((short) (32767));
-			this.cBellFiltResp2.WidthObcomMin = ((short) (-32768));
+			this.cBellFiltResp2.WidthObcomMax = 32767;
+			this.cBellFiltResp2.WidthObcomMin = -32768;
 			this.cBellFiltResp2.WidthParameter = 0;
 			// 
 			// cBellFiltResp1
@@ -346,16 +346,16 @@ namespace DalroTia
 			this.cBellFiltResp1.FrequencyObcomCoarseGranularity = 40;
 			this.cBellFiltResp1.FrequencyObcomCriticalValue = int.MinValue;
 			this.cBellFiltResp1.FrequencyObcomGranularity = 40;
-			this.cBellFiltResp1.FrequencyObcomMax = ((short) (32767));
-			this.cBellFiltResp1.FrequencyObcomMin = ((short) (-32768));
+			this.cBellFiltResp1.FrequencyObcomMax = 32767;
+			this.cBellFiltResp1.FrequencyObcomMin = -32768;
 			this.cBellFiltResp1.FrequencyParameter = 0;
 			this.cBellFiltResp1.LevelMethod = FilterCurveLib.cBellFiltResp.PARAM_LEVELMETHOD.PARAM_LEVELMETHOD_NORMAL;
 			this.cBellFiltResp1.LevelObcomCoarseGranularity = 40;
 			this.cBellFiltResp1.LevelObcomCriticalValue = int.MinValue;
 			this.cBellFiltResp1.LevelObcomGranularity = 40;
-			this.cBellFiltResp1.LevelObcomMax = ((short) (32767));
-			this.cBellFiltResp1.LevelObcomMin = ((short) (-32768));
-			this.cBellFiltResp1.LevelParameter = ((short) (5));
+			this.cBellFiltResp1.LevelObcomMax = 32767;
+			this.cBellFiltResp1.LevelObcomMin = -32768;
+			this.cBellFiltResp1.LevelParameter = 5;
 			this.cBellFiltResp1.Location = new System.Drawing.Point(56, 8);
 			this.cBellFiltResp1.Name = "cBellFiltResp1";
 			this.cBellFiltResp1.StartFreq = 20;
@@ -365,8 +365,8 @@ namespace DalroTia
 			this.cBellFiltResp1.WidthObcomCoarseGranularity = 40;
 			this.cBellFiltResp1.WidthObcomCriticalValue = int.MinValue;
 			this.cBellFiltResp1.WidthObcomGranularity = 40;
-			this.cBellFiltResp1.WidthObcomMax = ((short) (32767));
-			this.cBellFiltResp1.WidthObcomMin = ((short) (-32768));
+			this.cBellFiltResp1.WidthObcomMax = 32767;
+			this.cBellFiltResp1.WidthObcomMin = -32768;
 			this.cBellFiltResp1.WidthParameter = 0;
 			// 
 			// cShelfFiltResp1
@@ -388,17 +388,17 @@ namespace DalroTia
 			this.cShelfFiltResp1.FrequencyObcomCoarseGranularity = 40;
 			this.cShelfFiltResp1.FrequencyObcomCriticalValue = int.MinValue;
 			this.cShelfFiltResp1.FrequencyObcomGranularity = 40;
-			this.cShelfFiltResp1.FrequencyObcomMax = ((short) (32767));
-			this.cShelfFiltResp1.FrequencyObcomMin = ((short) (-32768));
+			this.cShelfFiltResp1.FrequencyObcomMax = 32767;
+			this.cShelfFiltResp1.FrequencyObcomMin = -32768;
 			this.cShelfFiltResp1.FrequencyParameter = 0;
 			this.cShelfFiltResp1.HiShelf = false;
 			this.cShelfFiltResp1.LevelMethod = FilterCurveLib.cShelfFiltResp.PARAM_LEVELMETHOD.PARAM_LEVELMETHOD_NORMAL;
 			this.cShelfFiltResp1.LevelObcomCoarseGranularity = 40;
 			this.cShelfFiltResp1.LevelObcomCriticalValue = int.MinValue;
 			this.cShelfFiltResp1.LevelObcomGranularity = 40;
-			this.cShelfFiltResp1.LevelObcomMax = ((short) (32767));
-			this.cShelfFiltResp1.LevelObcomMin = ((short) (-32768));
-			this.cShelfFiltResp1.LevelParameter = ((short) (5));
+			this.cShelfFiltResp1.LevelObcomMax = 32767;
+			this.cShelfFiltResp1.LevelObcomMin = -32768;
+			this.cShelfFiltResp1.LevelParameter = 5;
 			this.cShelfFiltResp1.Location = new System.Drawing.Point(8, 8);
 			this.cShelfFiltResp1.Name = "cShelfFiltResp1";
 			this.cShelfFiltResp1.Slope = 12F;
@@ -406,9 +406,9 @@ namespace DalroTia
 			this.cShelfFiltResp1.SlopeObcomCoarseGranularity = 40;
 			this.cShelfFiltResp1.SlopeObcomCriticalValue = int.MinValue;
 			this.cShelfFiltResp1.SlopeObcomGranularity = 40;
-			this.cShelfFiltResp1.SlopeObcomMax = ((short) (32767));
-			this.cShelfFiltResp1.SlopeObcomMin = ((short) (-32768));
-			this.cShelfFiltResp1.SlopeParameter = ((short) (1200));
+			this.cShelfFiltResp1.SlopeObcomMax = 32767;
+			this.cShelfFiltResp1.SlopeObcomMin = -32768;
+			this.cShelfFiltResp1.SlopeParameter = 1200;
 			this.cShelfFiltResp1.StartFreq = 20;
 			this.cShelfFiltResp1.TabIndex = 0;
 			this.cShelfFiltResp1.TabStop = false;
@@ -432,17 +432,17 @@ namespace DalroTia
 			this.cShelfFiltResp2.FrequencyObcomCoarseGranularity = 40;
 			this.cShelfFiltResp2.FrequencyObcomCriticalValue = int.MinValue;
 			this.cShelfFiltResp2.FrequencyObcomGranularity = 40;
-			this.cShelfFiltResp2.FrequencyObcomMax = ((short) (32767));
-			this.cShelfFiltResp2.FrequencyObcomMin = ((short) (-32768));
+			this.cShelfFiltResp2.FrequencyObcomMax = 32767;
+			this.cShelfFiltResp2.FrequencyObcomMin = -32768;
 			this.cShelfFiltResp2.FrequencyParameter = 0;
 			this.cShelfFiltResp2.HiShelf = true;
 			this.cShelfFiltResp2.LevelMethod = FilterCurveLib.cShelfFiltResp.PARAM_LEVELMETHOD.PARAM_LEVELMETHOD_NORMAL;
 			this.cShelfFiltResp2.LevelObcomCoarseGranularity = 40;
 			this.cShelfFiltResp2.LevelObcomCriticalValue = int.MinValue;
 			this.cShelfFiltResp2.LevelObcomGranularity = 40;
-			this.cShelfFiltResp2.LevelObcomMax = ((short) (32767));
-			this.cShelfFiltResp2.LevelObcomMin = ((short) (-32768));
-			this.cShelfFiltResp2.LevelParameter = ((short) (5));
+			this.cShelfFiltResp2.LevelObcomMax = 32767;
+			this.cShelfFiltResp2.LevelObcomMin = -32768;
+			this.cShelfFiltResp2.LevelParameter = 5;
 			this.cShelfFiltResp2.Location = new System.Drawing.Point(32, 8);
 			this.cShelfFiltResp2.Name = "cShelfFiltResp2";
 			this.cShelfFiltResp2.Slope = 12F;
@@ -450,9 +450,9 @@ namespace DalroTia
 			this.cShelfFiltResp2.SlopeObcomCoarseGranularity = 40;
 			this.cShelfFiltResp2.SlopeObcomCriticalValue = int.MinValue;
 			this.cShelfFiltResp2.SlopeObcomGranularity = 40;
-			this.cShelfFiltResp2.SlopeObcomMax = ((short) (32767));
-			this.cShelfFiltResp2.SlopeObcomMin = ((short) (-32768));
-			this.cShelfFiltResp2.SlopeParameter = ((short) (1200));
+			this.cShelfFiltResp2.SlopeObcomMax = 32767;
+			this.cShelfFiltResp2.SlopeObcomMin = -32768;
+			this.cShelfFiltResp2.SlopeParameter = 1200;
 			this.cShelfFiltResp2.StartFreq = 20;
 			this.cShelfFiltResp2.TabIndex = 1;
 			this.cShelfFiltResp2.TabStop = false;
@@ -475,16 +475,16 @@ namespace DalroTia
 			this.cBellFiltResp11.FrequencyObcomCoarseGranularity = 40;
 			this.cBellFiltResp11.FrequencyObcomCriticalValue = int.MinValue;
 			this.cBellFiltResp11.FrequencyObcomGranularity = 40;
-			this.cBellFiltResp11.FrequencyObcomMax = ((short) (32767));
-			this.cBellFiltResp11.FrequencyObcomMin = ((short) (-32768));
+			this.cBellFiltResp11.FrequencyObcomMax = 32767;
+			this.cBellFiltResp11.FrequencyObcomMin = -32768;
 			this.cBellFiltResp11.FrequencyParameter = 0;
 			this.cBellFiltResp11.LevelMethod = FilterCurveLib.cBellFiltResp.PARAM_LEVELMETHOD.PARAM_LEVELMETHOD_NORMAL;
 			this.cBellFiltResp11.LevelObcomCoarseGranularity = 40;
 			this.cBellFiltResp11.LevelObcomCriticalValue = int.MinValue;
 			this.cBellFiltResp11.LevelObcomGranularity = 40;
-			this.cBellFiltResp11.LevelObcomMax = ((short) (32767));
-			this.cBellFiltResp11.LevelObcomMin = ((short) (-32768));
-			this.cBellFiltResp11.LevelParameter = ((short) (5));
+			this.cBellFiltResp11.LevelObcomMax = 32767;
+			this.cBellFiltResp11.LevelObcomMin = -32768;
+			this.cBellFiltResp11.LevelParameter = 5;
 			this.cBellFiltResp11.Location = new System.Drawing.Point(152, 8);
 			this.cBellFiltResp11.Name = "cBellFiltResp11";
 			this.cBellFiltResp11.StartFreq = 20;
@@ -494,8 +494,8 @@ namespace DalroTia
 			this.cBellFiltResp11.WidthObcomCoarseGranularity = 40;
 			this.cBellFiltResp11.WidthObcomCriticalValue = int.MinValue;
 			this.cBellFiltResp11.WidthObcomGranularity = 40;
-			this.cBellFiltResp11.WidthObcomMax = ((short) (32767));
-			this.cBellFiltResp11.WidthObcomMin = ((short) (-32768));
+			this.cBellFiltResp11.WidthObcomMax = 32767;
+			this.cBellFiltResp11.WidthObcomMin = -32768;
 			this.cBellFiltResp11.WidthParameter = 0;
 			// 
 			// cBellFiltResp12
@@ -516,16 +516,16 @@ namespace DalroTia
 			this.cBellFiltResp12.FrequencyObcomCoarseGranularity = 40;
 			this.cBellFiltResp12.FrequencyObcomCriticalValue = int.MinValue;
 			this.cBellFiltResp12.FrequencyObcomGranularity = 40;
-			this.cBellFiltResp12.FrequencyObcomMax = ((short) (32767));
-			this.cBellFiltResp12.FrequencyObcomMin = ((short) (-32768));
+			this.cBellFiltResp12.FrequencyObcomMax = 32767;
+			this.cBellFiltResp12.FrequencyObcomMin = -32768;
 			this.cBellFiltResp12.FrequencyParameter = 0;
 			this.cBellFiltResp12.LevelMethod = FilterCurveLib.cBellFiltResp.PARAM_LEVELMETHOD.PARAM_LEVELMETHOD_NORMAL;
 			this.cBellFiltResp12.LevelObcomCoarseGranularity = 40;
 			this.cBellFiltResp12.LevelObcomCriticalValue = int.MinValue;
 			this.cBellFiltResp12.LevelObcomGranularity = 40;
-			this.cBellFiltResp12.LevelObcomMax = ((short) (32767));
-			this.cBellFiltResp12.LevelObcomMin = ((short) (-32768));
-			this.cBellFiltResp12.LevelParameter = ((short) (5));
+			this.cBellFiltResp12.LevelObcomMax = 32767;
+			this.cBellFiltResp12.LevelObcomMin = -32768;
+			this.cBellFiltResp12.LevelParameter = 5;
 			this.cBellFiltResp12.Location = new System.Drawing.Point(176, 8);
 			this.cBellFiltResp12.Name = "cBellFiltResp12";
 			this.cBellFiltResp12.StartFreq = 20;
@@ -535,8 +535,8 @@ namespace DalroTia
 			this.cBellFiltResp12.WidthObcomCoarseGranularity = 40;
 			this.cBellFiltResp12.WidthObcomCriticalValue = int.MinValue;
 			this.cBellFiltResp12.WidthObcomGranularity = 40;
-			this.cBellFiltResp12.WidthObcomMax = ((short) (32767));
-			this.cBellFiltResp12.WidthObcomMin = ((short) (-32768));
+			this.cBellFiltResp12.WidthObcomMax = 32767;
+			this.cBellFiltResp12.WidthObcomMin = -32768;
 			this.cBellFiltResp12.WidthParameter = 0;
 			// 
 			// cFiltRespXoverLP
@@ -557,8 +557,8 @@ namespace DalroTia
 			this.cFiltRespXoverLP.FrequencyObcomCoarseGranularity = 40;
 			this.cFiltRespXoverLP.FrequencyObcomCriticalValue = int.MinValue;
 			this.cFiltRespXoverLP.FrequencyObcomGranularity = 40;
-			this.cFiltRespXoverLP.FrequencyObcomMax = ((short) (32767));
-			this.cFiltRespXoverLP.FrequencyObcomMin = ((short) (-32768));
+			this.cFiltRespXoverLP.FrequencyObcomMax = 32767;
+			this.cFiltRespXoverLP.FrequencyObcomMin = -32768;
 			this.cFiltRespXoverLP.FrequencyParameter = 0;
 			this.cFiltRespXoverLP.HiPass = false;
 			this.cFiltRespXoverLP.Location = new System.Drawing.Point(224, 8);
@@ -620,8 +620,8 @@ namespace DalroTia
 			this.cFiltRespXover1.FrequencyObcomCoarseGranularity = 40;
 			this.cFiltRespXover1.FrequencyObcomCriticalValue = int.MinValue;
 			this.cFiltRespXover1.FrequencyObcomGranularity = 40;
-			this.cFiltRespXover1.FrequencyObcomMax = ((short) (32767));
-			this.cFiltRespXover1.FrequencyObcomMin = ((short) (-32768));
+			this.cFiltRespXover1.FrequencyObcomMax = 32767;
+			this.cFiltRespXover1.FrequencyObcomMin = -32768;
 			this.cFiltRespXover1.FrequencyParameter = 0;
 			this.cFiltRespXover1.HiPass = true;
 			this.cFiltRespXover1.Location = new System.Drawing.Point(200, 8);
@@ -650,16 +650,16 @@ namespace DalroTia
 			this.cBellFiltResp5.FrequencyObcomCoarseGranularity = 40;
 			this.cBellFiltResp5.FrequencyObcomCriticalValue = int.MinValue;
 			this.cBellFiltResp5.FrequencyObcomGranularity = 40;
-			this.cBellFiltResp5.FrequencyObcomMax = ((short) (32767));
-			this.cBellFiltResp5.FrequencyObcomMin = ((short) (-32768));
+			this.cBellFiltResp5.FrequencyObcomMax = 32767;
+			this.cBellFiltResp5.FrequencyObcomMin = -32768;
 			this.cBellFiltResp5.FrequencyParameter = 0;
 			this.cBellFiltResp5.LevelMethod = FilterCurveLib.cBellFiltResp.PARAM_LEVELMETHOD.PARAM_LEVELMETHOD_NORMAL;
 			this.cBellFiltResp5.LevelObcomCoarseGranularity = 40;
 			this.cBellFiltResp5.LevelObcomCriticalValue = int.MinValue;
 			this.cBellFiltResp5.LevelObcomGranularity = 40;
-			this.cBellFiltResp5.LevelObcomMax = ((short) (32767));
-			this.cBellFiltResp5.LevelObcomMin = ((short) (-32768));
-			this.cBellFiltResp5.LevelParameter = ((short) (5));
+			this.cBellFiltResp5.LevelObcomMax = 32767;
+			this.cBellFiltResp5.LevelObcomMin = -32768;
+			this.cBellFiltResp5.LevelParameter = 5;
 			this.cBellFiltResp5.Location = new System.Drawing.Point(128, 8);
 			this.cBellFiltResp5.Name = "cBellFiltResp5";
 			this.cBellFiltResp5.StartFreq = 20;
@@ -669,8 +669,8 @@ namespace DalroTia
 			this.cBellFiltResp5.WidthObcomCoarseGranularity = 40;
 			this.cBellFiltResp5.WidthObcomCriticalValue = int.MinValue;
 			this.cBellFiltResp5.WidthObcomGranularity = 40;
-			this.cBellFiltResp5.WidthObcomMax = ((short) (32767));
-			this.cBellFiltResp5.WidthObcomMin = ((short) (-32768));
+			this.cBellFiltResp5.WidthObcomMax = 32767;
+			this.cBellFiltResp5.WidthObcomMin = -32768;
 			this.cBellFiltResp5.WidthParameter = 0;
 			// 
 			// cBellFiltResp6
@@ -691,16 +691,16 @@ namespace DalroTia
 			this.cBellFiltResp6.FrequencyObcomCoarseGranularity = 40;
 			this.cBellFiltResp6.FrequencyObcomCriticalValue = int.MinValue;
 			this.cBellFiltResp6.FrequencyObcomGranularity = 40;
-			this.cBellFiltResp6.FrequencyObcomMax = ((short) (32767));
-			this.cBellFiltResp6.FrequencyObcomMin = ((short) (-32768));
+			this.cBellFiltResp6.FrequencyObcomMax = 32767;
+			this.cBellFiltResp6.FrequencyObcomMin = -32768;
 			this.cBellFiltResp6.FrequencyParameter = 0;
 			this.cBellFiltResp6.LevelMethod = FilterCurveLib.cBellFiltResp.PARAM_LEVELMETHOD.PARAM_LEVELMETHOD_NORMAL;
 			this.cBellFiltResp6.LevelObcomCoarseGranularity = 40;
 			this.cBellFiltResp6.LevelObcomCriticalValue = int.MinValue;
 			this.cBellFiltResp6.LevelObcomGranularity = 40;
-			this.cBellFiltResp6.LevelObcomMax = ((short) (32767));
-			this.cBellFiltResp6.LevelObcomMin = ((short) (-32768));
-			this.cBellFiltResp6.LevelParameter = ((short) (5));
+			this.cBellFiltResp6.LevelObcomMax = 32767;
+			this.cBellFiltResp6.LevelObcomMin = -32768;
+			this.cBellFiltResp6.LevelParameter = 5;
 			this.cBellFiltResp6.Location = new System.Drawing.Point(104, 8);
 			this.cBellFiltResp6.Name = "cBellFiltResp6";
 			this.cBellFiltResp6.StartFreq = 20;
@@ -710,8 +710,8 @@ namespace DalroTia
 			this.cBellFiltResp6.WidthObcomCoarseGranularity = 40;
 			this.cBellFiltResp6.WidthObcomCriticalValue = int.MinValue;
 			this.cBellFiltResp6.WidthObcomGranularity = 40;
-			this.cBellFiltResp6.WidthObcomMax = ((short) (32767));
-			this.cBellFiltResp6.WidthObcomMin = ((short) (-32768));
+			this.cBellFiltResp6.WidthObcomMax = 32767;
+			this.cBellFiltResp6.WidthObcomMin = -32768;
 			this.cBellFiltResp6.WidthParameter = 0;
 			// 
 			// cBellFiltResp7
@@ -732,16 +732,16 @@ namespace DalroTia
 			this.cBellFiltResp7.FrequencyObcomCoarseGranularity = 40;
 			this.cBellFiltResp7.FrequencyObcomCriticalValue = int.MinValue;
 			this.cBellFiltResp7.FrequencyObcomGranularity = 40;
-			this.cBellFiltResp7.FrequencyObcomMax = ((short) (32767));
-			this.cBellFiltResp7.FrequencyObcomMin = ((short) (-32768));
+			this.cBellFiltResp7.FrequencyObcomMax = 32767;
+			this.cBellFiltResp7.FrequencyObcomMin = -32768;
 			this.cBellFiltResp7.FrequencyParameter = 0;
 			this.cBellFiltResp7.LevelMethod = FilterCurveLib.cBellFiltResp.PARAM_LEVELMETHOD.PARAM_LEVELMETHOD_NORMAL;
 			this.cBellFiltResp7.LevelObcomCoarseGranularity = 40;
 			this.cBellFiltResp7.LevelObcomCriticalValue = int.MinValue;
 			this.cBellFiltResp7.LevelObcomGranularity = 40;
-			this.cBellFiltResp7.LevelObcomMax = ((short) (32767));
-			this.cBellFiltResp7.LevelObcomMin = ((short) (-32768));
-			this.cBellFiltResp7.LevelParameter = ((short) (5));
+			this.cBellFiltResp7.LevelObcomMax = 32767;
+			this.cBellFiltResp7.LevelObcomMin = -32768;
+			this.cBellFiltResp7.LevelParameter = 5;
 			this.cBellFiltResp7.Location = new System.Drawing.Point(80, 8);
 			this.cBellFiltResp7.Name = "cBellFiltResp7";
 			this.cBellFiltResp7.StartFreq = 20;
@@ -751,8 +751,8 @@ namespace DalroTia
 			this.cBellFiltResp7.WidthObcomCoarseGranularity = 40;
 			this.cBellFiltResp7.WidthObcomCriticalValue = int.MinValue;
 			this.cBellFiltResp7.WidthObcomGranularity = 40;
-			this.cBellFiltResp7.WidthObcomMax = ((short) (32767));
-			this.cBellFiltResp7.WidthObcomMin = ((short) (-32768));
+			this.cBellFiltResp7.WidthObcomMax = 32767;
+			this.cBellFiltResp7.WidthObcomMin = -32768;
 			this.cBellFiltResp7.WidthParameter = 0;
 			// 
 			// cBellFiltResp8
@@ -773,16 +773,16 @@ namespace DalroTia
 			this.cBellFiltResp8.FrequencyObcomCoarseGranularity = 40;
 			this.cBellFiltResp8.FrequencyObcomCriticalValue = int.MinValue;
 			this.cBellFiltResp8.FrequencyObcomGranularity = 40;
-			this.cBellFiltResp8.FrequencyObcomMax = ((short) (32767));
-			this.cBellFiltResp8.FrequencyObcomMin = ((short) (-32768));
+			this.cBellFiltResp8.FrequencyObcomMax = 32767;
+			this.cBellFiltResp8.FrequencyObcomMin = -32768;
 			this.cBellFiltResp8.FrequencyParameter = 0;
 			this.cBellFiltResp8.LevelMethod = FilterCurveLib.cBellFiltResp.PARAM_LEVELMETHOD.PARAM_LEVELMETHOD_NORMAL;
 			this.cBellFiltResp8.LevelObcomCoarseGranularity = 40;
 			this.cBellFiltResp8.LevelObcomCriticalValue = int.MinValue;
 			this.cBellFiltResp8.LevelObcomGranularity = 40;
-			this.cBellFiltResp8.LevelObcomMax = ((short) (32767));
-			this.cBellFiltResp8.LevelObcomMin = ((short) (-32768));
-			this.cBellFiltResp8.LevelParameter = ((short) (5));
+			this.cBellFiltResp8.LevelObcomMax = 32767;
+			this.cBellFiltResp8.LevelObcomMin = -32768;
+			this.cBellFiltResp8.LevelParameter = 5;
 			this.cBellFiltResp8.Location = new System.Drawing.Point(56, 8);
 			this.cBellFiltResp8.Name = "cBellFiltResp8";
 			this.cBellFiltResp8.StartFreq = 20;
@@ -792,8 +792,8 @@ namespace DalroTia
 			this.cBellFiltResp8.WidthObcomCoarseGranularity = 40;
 			this.cBellFiltResp8.WidthObcomCriticalValue = int.MinValue;
 			this.cBellFiltResp8.WidthObcomGranularity = 40;
-			this.cBellFiltResp8.WidthObcomMax = ((short) (32767));
-			this.cBellFiltResp8.WidthObcomMin = ((short) (-32768));
+			this.cBellFiltResp8.WidthObcomMax = 32767;
+			this.cBellFiltResp8.WidthObcomMin = -32768;
 			this.cBellFiltResp8.WidthParameter = 0;
 			// 
 			// cShelfFiltResp3
@@ -815,17 +815,17 @@ namespace DalroTia
 			this.cShelfFiltResp3.FrequencyObcomCoarseGranularity = 40;
 			this.cShelfFiltResp3.FrequencyObcomCriticalValue = int.MinValue;
 			this.cShelfFiltResp3.FrequencyObcomGranularity = 40;
-			this.cShelfFiltResp3.FrequencyObcomMax = ((short) (32767));
-			this.cShelfFiltResp3.FrequencyObcomMin = ((short) (-32768));
+			this.cShelfFiltResp3.FrequencyObcomMax = 32767;
+			this.cShelfFiltResp3.FrequencyObcomMin = -32768;
 			this.cShelfFiltResp3.FrequencyParameter = 0;
 			this.cShelfFiltResp3.HiShelf = false;
 			this.cShelfFiltResp3.LevelMethod = FilterCurveLib.cShelfFiltResp.PARAM_LEVELMETHOD.PARAM_LEVELMETHOD_NORMAL;
 			this.cShelfFiltResp3.LevelObcomCoarseGranularity = 40;
 			this.cShelfFiltResp3.LevelObcomCriticalValue = int.MinValue;
 			this.cShelfFiltResp3.LevelObcomGranularity = 40;
-			this.cShelfFiltResp3.LevelObcomMax = ((short) (32767));
-			this.cShelfFiltResp3.LevelObcomMin = ((short) (-32768));
-			this.cShelfFiltResp3.LevelParameter = ((short) (5));
+			this.cShelfFiltResp3.LevelObcomMax = 32767;
+			this.cShelfFiltResp3.LevelObcomMin = -32768;
+			this.cShelfFiltResp3.LevelParameter = 5;
 			this.cShelfFiltResp3.Location = new System.Drawing.Point(8, 8);
 			this.cShelfFiltResp3.Name = "cShelfFiltResp3";
 			this.cShelfFiltResp3.Slope = 12F;
@@ -833,9 +833,9 @@ namespace DalroTia
 			this.cShelfFiltResp3.SlopeObcomCoarseGranularity = 40;
 			this.cShelfFiltResp3.SlopeObcomCriticalValue = int.MinValue;
 			this.cShelfFiltResp3.SlopeObcomGranularity = 40;
-			this.cShelfFiltResp3.SlopeObcomMax = ((short) (32767));
-			this.cShelfFiltResp3.SlopeObcomMin = ((short) (-32768));
-			this.cShelfFiltResp3.SlopeParameter = ((short) (1200));
+			this.cShelfFiltResp3.SlopeObcomMax = 32767;
+			this.cShelfFiltResp3.SlopeObcomMin = -32768;
+			this.cShelfFiltResp3.SlopeParameter = 1200;
 			this.cShelfFiltResp3.StartFreq = 20;
 			this.cShelfFiltResp3.TabIndex = 6;
 			this.cShelfFiltResp3.TabStop = false;
@@ -859,17 +859,17 @@ namespace DalroTia
 			this.cShelfFiltResp4.FrequencyObcomCoarseGranularity = 40;
 			this.cShelfFiltResp4.FrequencyObcomCriticalValue = int.MinValue;
 			this.cShelfFiltResp4.FrequencyObcomGranularity = 40;
-			this.cShelfFiltResp4.FrequencyObcomMax = ((short) (32767));
-			this.cShelfFiltResp4.FrequencyObcomMin = ((short) (-32768));
+			this.cShelfFiltResp4.FrequencyObcomMax = 32767;
+			this.cShelfFiltResp4.FrequencyObcomMin = -32768;
 			this.cShelfFiltResp4.FrequencyParameter = 0;
 			this.cShelfFiltResp4.HiShelf = true;
 			this.cShelfFiltResp4.LevelMethod = FilterCurveLib.cShelfFiltResp.PARAM_LEVELMETHOD.PARAM_LEVELMETHOD_NORMAL;
 			this.cShelfFiltResp4.LevelObcomCoarseGranularity = 40;
 			this.cShelfFiltResp4.LevelObcomCriticalValue = int.MinValue;
 			this.cShelfFiltResp4.LevelObcomGranularity = 40;
-			this.cShelfFiltResp4.LevelObcomMax = ((short) (32767));
-			this.cShelfFiltResp4.LevelObcomMin = ((short) (-32768));
-			this.cShelfFiltResp4.LevelParameter = ((short) (5));
+			this.cShelfFiltResp4.LevelObcomMax = 32767;
+			this.cShelfFiltResp4.LevelObcomMin = -32768;
+			this.cShelfFiltResp4.LevelParameter = 5;
 			this.cShelfFiltResp4.Location = new System.Drawing.Point(32, 8);
 			this.cShelfFiltResp4.Name = "cShelfFiltResp4";
 			this.cShelfFiltResp4.Slope = 12F;
@@ -877,9 +877,9 @@ namespace DalroTia
 			this.cShelfFiltResp4.SlopeObcomCoarseGranularity = 40;
 			this.cShelfFiltResp4.SlopeObcomCriticalValue = int.MinValue;
 			this.cShelfFiltResp4.SlopeObcomGranularity = 40;
-			this.cShelfFiltResp4.SlopeObcomMax = ((short) (32767));
-			this.cShelfFiltResp4.SlopeObcomMin = ((short) (-32768));
-			this.cShelfFiltResp4.SlopeParameter = ((short) (1200));
+			this.cShelfFiltResp4.SlopeObcomMax = 32767;
+			this.cShelfFiltResp4.SlopeObcomMin = -32768;
+			this.cShelfFiltResp4.SlopeParameter = 1200;
 			this.cShelfFiltResp4.StartFreq = 20;
 			this.cShelfFiltResp4.TabIndex = 0;
 			this.cShelfFiltResp4.TabStop = false;

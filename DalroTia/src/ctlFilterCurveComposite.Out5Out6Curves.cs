@@ -26,7 +26,7 @@ namespace DalroTia {
             this.cBellFiltResp24.DragHandleLegend = "2";
             this.cBellFiltResp24.DragHandleLegendStyle = FilterCurveLib.EqIconLegendStyle.Top;
             this.cBellFiltResp24.DragHandleStartTabIndex = 0;
-            this.cBellFiltResp24.DragHandleTransparency = ((byte)(160));
+            this.cBellFiltResp24.DragHandleTransparency = 160;
             this.cBellFiltResp24.EndFreq = 20000;
             this.cBellFiltResp24.FreqSteps = 200;
             this.cBellFiltResp24.FrequencyMethod = FilterCurveLib.cFiltResp.HardwareDriverMethods.Potentiometer;
@@ -64,7 +64,7 @@ namespace DalroTia {
             this.cFiltRespXover6.DragHandleLegend = "4";
             this.cFiltRespXover6.DragHandleLegendStyle = FilterCurveLib.EqIconLegendStyle.Top;
             this.cFiltRespXover6.DragHandleStartTabIndex = 9;
-            this.cFiltRespXover6.DragHandleTransparency = ((byte)(160));
+            this.cFiltRespXover6.DragHandleTransparency = 160;
             this.cFiltRespXover6.EndFreq = 20000;
             this.cFiltRespXover6.FreqSteps = 200;
             this.cFiltRespXover6.FrequencyMethod = FilterCurveLib.cFiltResp.HardwareDriverMethods.Potentiometer;
@@ -121,7 +121,7 @@ namespace DalroTia {
             this.cFiltRespXover7.DragHandleLegend = "5";
             this.cFiltRespXover7.DragHandleLegendStyle = FilterCurveLib.EqIconLegendStyle.Top;
             this.cFiltRespXover7.DragHandleStartTabIndex = 4;
-            this.cFiltRespXover7.DragHandleTransparency = ((byte)(160));
+            this.cFiltRespXover7.DragHandleTransparency = 160;
             this.cFiltRespXover7.EndFreq = 20000;
             this.cFiltRespXover7.FreqSteps = 200;
             this.cFiltRespXover7.FrequencyMethod = FilterCurveLib.cFiltResp.HardwareDriverMethods.Potentiometer;
@@ -148,7 +148,7 @@ namespace DalroTia {
             this.cBellFiltResp25.DragHandleLegend = "2";
             this.cBellFiltResp25.DragHandleLegendStyle = FilterCurveLib.EqIconLegendStyle.Top;
             this.cBellFiltResp25.DragHandleStartTabIndex = 0;
-            this.cBellFiltResp25.DragHandleTransparency = ((byte)(160));
+            this.cBellFiltResp25.DragHandleTransparency = 160;
             this.cBellFiltResp25.EndFreq = 20000;
             this.cBellFiltResp25.FreqSteps = 200;
             this.cBellFiltResp25.FrequencyMethod = FilterCurveLib.cFiltResp.HardwareDriverMethods.Potentiometer;
@@ -186,7 +186,7 @@ namespace DalroTia {
             this.cBellFiltResp26.DragHandleLegend = "2";
             this.cBellFiltResp26.DragHandleLegendStyle = FilterCurveLib.EqIconLegendStyle.Top;
             this.cBellFiltResp26.DragHandleStartTabIndex = 0;
-            this.cBellFiltResp26.DragHandleTransparency = ((byte)(160));
+            this.cBellFiltResp26.DragHandleTransparency = 160;
             this.cBellFiltResp26.EndFreq = 20000;
             this.cBellFiltResp26.FreqSteps = 200;
             this.cBellFiltResp26.FrequencyMethod = FilterCurveLib.cFiltResp.HardwareDriverMethods.Potentiometer;
@@ -224,7 +224,7 @@ namespace DalroTia {
             this.cBellFiltResp27.DragHandleLegend = "2";
             this.cBellFiltResp27.DragHandleLegendStyle = FilterCurveLib.EqIconLegendStyle.Top;
             this.cBellFiltResp27.DragHandleStartTabIndex = 0;
-            this.cBellFiltResp27.DragHandleTransparency = ((byte)(160));
+            this.cBellFiltResp27.DragHandleTransparency = 160;
             this.cBellFiltResp27.EndFreq = 20000;
             this.cBellFiltResp27.FreqSteps = 200;
             this.cBellFiltResp27.FrequencyMethod = FilterCurveLib.cFiltResp.HardwareDriverMethods.Potentiometer;
@@ -262,7 +262,7 @@ namespace DalroTia {
             this.cBellFiltResp28.DragHandleLegend = "2";
             this.cBellFiltResp28.DragHandleLegendStyle = FilterCurveLib.EqIconLegendStyle.Top;
             this.cBellFiltResp28.DragHandleStartTabIndex = 0;
-            this.cBellFiltResp28.DragHandleTransparency = ((byte)(160));
+            this.cBellFiltResp28.DragHandleTransparency = 160;
             this.cBellFiltResp28.EndFreq = 20000;
             this.cBellFiltResp28.FreqSteps = 200;
             this.cBellFiltResp28.FrequencyMethod = FilterCurveLib.cFiltResp.HardwareDriverMethods.Potentiometer;
@@ -301,7 +301,7 @@ namespace DalroTia {
             this.cShelfFiltResp9.DragHandleLegend = "2";
             this.cShelfFiltResp9.DragHandleLegendStyle = FilterCurveLib.EqIconLegendStyle.Top;
             this.cShelfFiltResp9.DragHandleStartTabIndex = 0;
-            this.cShelfFiltResp9.DragHandleTransparency = ((byte)(160));
+            this.cShelfFiltResp9.DragHandleTransparency = 160;
             this.cShelfFiltResp9.EndFreq = 20000;
             this.cShelfFiltResp9.FreqSteps = 200;
             this.cShelfFiltResp9.FrequencyMethod = FilterCurveLib.cFiltResp.HardwareDriverMethods.Potentiometer;
@@ -342,7 +342,7 @@ namespace DalroTia {
             this.cShelfFiltResp10.DragHandleLegend = "2";
             this.cShelfFiltResp10.DragHandleLegendStyle = FilterCurveLib.EqIconLegendStyle.Top;
             this.cShelfFiltResp10.DragHandleStartTabIndex = 0;
-            this.cShelfFiltResp10.DragHandleTransparency = ((byte)(160));
+            this.cShelfFiltResp10.DragHandleTransparency = 160;
             this.cShelfFiltResp10.EndFreq = 20000;
             this.cShelfFiltResp10.FreqSteps = 200;
             this.cShelfFiltResp10.FrequencyMethod = FilterCurveLib.cFiltResp.HardwareDriverMethods.Potentiometer;
@@ -382,7 +382,7 @@ namespace DalroTia {
             this.cBellFiltResp29.DragHandleLegend = "2";
             this.cBellFiltResp29.DragHandleLegendStyle = FilterCurveLib.EqIconLegendStyle.Top;
             this.cBellFiltResp29.DragHandleStartTabIndex = 0;
-            this.cBellFiltResp29.DragHandleTransparency = ((byte)(160));
+            this.cBellFiltResp29.DragHandleTransparency = 160;
             this.cBellFiltResp29.EndFreq = 20000;
             this.cBellFiltResp29.FreqSteps = 200;
             this.cBellFiltResp29.FrequencyMethod = FilterCurveLib.cFiltResp.HardwareDriverMethods.Potentiometer;
@@ -420,7 +420,7 @@ namespace DalroTia {
             this.cBellFiltResp30.DragHandleLegend = "2";
             this.cBellFiltResp30.DragHandleLegendStyle = FilterCurveLib.EqIconLegendStyle.Top;
             this.cBellFiltResp30.DragHandleStartTabIndex = 0;
-            this.cBellFiltResp30.DragHandleTransparency = ((byte)(160));
+            this.cBellFiltResp30.DragHandleTransparency = 160;
             this.cBellFiltResp30.EndFreq = 20000;
             this.cBellFiltResp30.FreqSteps = 200;
             this.cBellFiltResp30.FrequencyMethod = FilterCurveLib.cFiltResp.HardwareDriverMethods.Potentiometer;
@@ -458,7 +458,7 @@ namespace DalroTia {
             this.cFiltRespXover8.DragHandleLegend = "5";
             this.cFiltRespXover8.DragHandleLegendStyle = FilterCurveLib.EqIconLegendStyle.Top;
             this.cFiltRespXover8.DragHandleStartTabIndex = 5;
-            this.cFiltRespXover8.DragHandleTransparency = ((byte)(160));
+            this.cFiltRespXover8.DragHandleTransparency = 160;
             this.cFiltRespXover8.EndFreq = 20000;
             this.cFiltRespXover8.FreqSteps = 200;
             this.cFiltRespXover8.FrequencyMethod = FilterCurveLib.cFiltResp.HardwareDriverMethods.Potentiometer;
@@ -515,7 +515,7 @@ namespace DalroTia {
             this.cFiltRespXover10.DragHandleLegend = "6";
             this.cFiltRespXover10.DragHandleLegendStyle = FilterCurveLib.EqIconLegendStyle.Top;
             this.cFiltRespXover10.DragHandleStartTabIndex = 11;
-            this.cFiltRespXover10.DragHandleTransparency = ((byte)(160));
+            this.cFiltRespXover10.DragHandleTransparency = 160;
             this.cFiltRespXover10.EndFreq = 20000;
             this.cFiltRespXover10.FreqSteps = 200;
             this.cFiltRespXover10.FrequencyMethod = FilterCurveLib.cFiltResp.HardwareDriverMethods.Potentiometer;
@@ -542,7 +542,7 @@ namespace DalroTia {
             this.cFiltRespXover9.DragHandleLegend = "6";
             this.cFiltRespXover9.DragHandleLegendStyle = FilterCurveLib.EqIconLegendStyle.Top;
             this.cFiltRespXover9.DragHandleStartTabIndex = 10;
-            this.cFiltRespXover9.DragHandleTransparency = ((byte)(160));
+            this.cFiltRespXover9.DragHandleTransparency = 160;
             this.cFiltRespXover9.EndFreq = 20000;
             this.cFiltRespXover9.FreqSteps = 200;
             this.cFiltRespXover9.FrequencyMethod = FilterCurveLib.cFiltResp.HardwareDriverMethods.Potentiometer;
@@ -569,7 +569,7 @@ namespace DalroTia {
             this.cBellFiltResp31.DragHandleLegend = "2";
             this.cBellFiltResp31.DragHandleLegendStyle = FilterCurveLib.EqIconLegendStyle.Top;
             this.cBellFiltResp31.DragHandleStartTabIndex = 0;
-            this.cBellFiltResp31.DragHandleTransparency = ((byte)(160));
+            this.cBellFiltResp31.DragHandleTransparency = 160;
             this.cBellFiltResp31.EndFreq = 20000;
             this.cBellFiltResp31.FreqSteps = 200;
             this.cBellFiltResp31.FrequencyMethod = FilterCurveLib.cFiltResp.HardwareDriverMethods.Potentiometer;
@@ -607,7 +607,7 @@ namespace DalroTia {
             this.cBellFiltResp32.DragHandleLegend = "2";
             this.cBellFiltResp32.DragHandleLegendStyle = FilterCurveLib.EqIconLegendStyle.Top;
             this.cBellFiltResp32.DragHandleStartTabIndex = 0;
-            this.cBellFiltResp32.DragHandleTransparency = ((byte)(160));
+            this.cBellFiltResp32.DragHandleTransparency = 160;
             this.cBellFiltResp32.EndFreq = 20000;
             this.cBellFiltResp32.FreqSteps = 200;
             this.cBellFiltResp32.FrequencyMethod = FilterCurveLib.cFiltResp.HardwareDriverMethods.Potentiometer;
@@ -645,7 +645,7 @@ namespace DalroTia {
             this.cBellFiltResp33.DragHandleLegend = "2";
             this.cBellFiltResp33.DragHandleLegendStyle = FilterCurveLib.EqIconLegendStyle.Top;
             this.cBellFiltResp33.DragHandleStartTabIndex = 0;
-            this.cBellFiltResp33.DragHandleTransparency = ((byte)(160));
+            this.cBellFiltResp33.DragHandleTransparency = 160;
             this.cBellFiltResp33.EndFreq = 20000;
             this.cBellFiltResp33.FreqSteps = 200;
             this.cBellFiltResp33.FrequencyMethod = FilterCurveLib.cFiltResp.HardwareDriverMethods.Potentiometer;
@@ -683,7 +683,7 @@ namespace DalroTia {
             this.cBellFiltResp34.DragHandleLegend = "2";
             this.cBellFiltResp34.DragHandleLegendStyle = FilterCurveLib.EqIconLegendStyle.Top;
             this.cBellFiltResp34.DragHandleStartTabIndex = 0;
-            this.cBellFiltResp34.DragHandleTransparency = ((byte)(160));
+            this.cBellFiltResp34.DragHandleTransparency = 160;
             this.cBellFiltResp34.EndFreq = 20000;
             this.cBellFiltResp34.FreqSteps = 200;
             this.cBellFiltResp34.FrequencyMethod = FilterCurveLib.cFiltResp.HardwareDriverMethods.Potentiometer;
@@ -722,7 +722,7 @@ namespace DalroTia {
             this.cShelfFiltResp11.DragHandleLegend = "2";
             this.cShelfFiltResp11.DragHandleLegendStyle = FilterCurveLib.EqIconLegendStyle.Top;
             this.cShelfFiltResp11.DragHandleStartTabIndex = 0;
-            this.cShelfFiltResp11.DragHandleTransparency = ((byte)(160));
+            this.cShelfFiltResp11.DragHandleTransparency = 160;
             this.cShelfFiltResp11.EndFreq = 20000;
             this.cShelfFiltResp11.FreqSteps = 200;
             this.cShelfFiltResp11.FrequencyMethod = FilterCurveLib.cFiltResp.HardwareDriverMethods.Potentiometer;
@@ -763,7 +763,7 @@ namespace DalroTia {
             this.cShelfFiltResp12.DragHandleLegend = "2";
             this.cShelfFiltResp12.DragHandleLegendStyle = FilterCurveLib.EqIconLegendStyle.Top;
             this.cShelfFiltResp12.DragHandleStartTabIndex = 0;
-            this.cShelfFiltResp12.DragHandleTransparency = ((byte)(160));
+            this.cShelfFiltResp12.DragHandleTransparency = 160;
             this.cShelfFiltResp12.EndFreq = 20000;
             this.cShelfFiltResp12.FreqSteps = 200;
             this.cShelfFiltResp12.FrequencyMethod = FilterCurveLib.cFiltResp.HardwareDriverMethods.Potentiometer;
@@ -803,7 +803,7 @@ namespace DalroTia {
             this.cBellFiltResp35.DragHandleLegend = "2";
             this.cBellFiltResp35.DragHandleLegendStyle = FilterCurveLib.EqIconLegendStyle.Top;
             this.cBellFiltResp35.DragHandleStartTabIndex = 0;
-            this.cBellFiltResp35.DragHandleTransparency = ((byte)(160));
+            this.cBellFiltResp35.DragHandleTransparency = 160;
             this.cBellFiltResp35.EndFreq = 20000;
             this.cBellFiltResp35.FreqSteps = 200;
             this.cBellFiltResp35.FrequencyMethod = FilterCurveLib.cFiltResp.HardwareDriverMethods.Potentiometer;
