@@ -394,7 +394,7 @@ namespace DalroTia
             this.ctlMeterVertical8.BandwidthUnit = ControlLib.BandwidthUnits.kbps;
             this.ctlMeterVertical8.BarsOnly = false;
             this.ctlMeterVertical8.BarWidth = 7;
-            this.ctlMeterVertical8.BlendFactor = ((float)(0));
+            this.ctlMeterVertical8.BlendFactor = 0;
             this.ctlMeterVertical8.BottomColor = System.Drawing.Color.Lime;
             this.ctlMeterVertical8.BottomColourFraction = 0.92F;
             this.ctlMeterVertical8.BouncingPeak = true;
@@ -455,7 +455,7 @@ namespace DalroTia
             this.ctlMeterVertical10.BandwidthUnit = ControlLib.BandwidthUnits.kbps;
             this.ctlMeterVertical10.BarsOnly = false;
             this.ctlMeterVertical10.BarWidth = 7;
-            this.ctlMeterVertical10.BlendFactor = ((float)(0));
+            this.ctlMeterVertical10.BlendFactor = 0;
             this.ctlMeterVertical10.BottomColor = System.Drawing.Color.Lime;
             this.ctlMeterVertical10.BottomColourFraction = 0.92F;
             this.ctlMeterVertical10.BouncingPeak = true;
@@ -654,7 +654,7 @@ namespace DalroTia
             this.ctlIndMute1.Voiced = true;
             this.ctlIndMute2.BackColor = System.Drawing.Color.Transparent;
             this.ctlIndMute2.BandwidthUnit = ControlLib.BandwidthUnits.kbps;
-            this.ctlIndMute2.BoxWidth = ((byte)(0));
+            this.ctlIndMute2.BoxWidth = 0;
             this.ctlIndMute2.ColorActive = System.Drawing.Color.Red;
             this.ctlIndMute2.ColorInactive = System.Drawing.Color.Black;
             this.ctlIndMute2.ColorIntermediate = System.Drawing.Color.Black;
@@ -686,7 +686,7 @@ namespace DalroTia
             this.ctlIndMute2.Voiced = true;
             this.ctlIndMute3.BackColor = System.Drawing.Color.Transparent;
             this.ctlIndMute3.BandwidthUnit = ControlLib.BandwidthUnits.kbps;
-            this.ctlIndMute3.BoxWidth = ((byte)(0));
+            this.ctlIndMute3.BoxWidth = 0;
             this.ctlIndMute3.ColorActive = System.Drawing.Color.Red;
             this.ctlIndMute3.ColorInactive = System.Drawing.Color.Black;
             this.ctlIndMute3.ColorIntermediate = System.Drawing.Color.Black;
@@ -718,7 +718,7 @@ namespace DalroTia
             this.ctlIndMute3.Voiced = true;
             this.ctlIndMute4.BackColor = System.Drawing.Color.Transparent;
             this.ctlIndMute4.BandwidthUnit = ControlLib.BandwidthUnits.kbps;
-            this.ctlIndMute4.BoxWidth = ((byte)(0));
+            this.ctlIndMute4.BoxWidth = 0;
             this.ctlIndMute4.ColorActive = System.Drawing.Color.Red;
             this.ctlIndMute4.ColorInactive = System.Drawing.Color.Black;
             this.ctlIndMute4.ColorIntermediate = System.Drawing.Color.Black;
@@ -750,7 +750,7 @@ namespace DalroTia
             this.ctlIndMute4.Voiced = true;
             this.ctlIndMute5.BackColor = System.Drawing.Color.Transparent;
             this.ctlIndMute5.BandwidthUnit = ControlLib.BandwidthUnits.kbps;
-            this.ctlIndMute5.BoxWidth = ((byte)(0));
+            this.ctlIndMute5.BoxWidth = 0;
             this.ctlIndMute5.ColorActive = System.Drawing.Color.Red;
             this.ctlIndMute5.ColorInactive = System.Drawing.Color.Black;
             this.ctlIndMute5.ColorIntermediate = System.Drawing.Color.Black;

@@ -113,7 +113,7 @@ namespace DalroTia
             this.ctlUDSpin20.ObcomGranularity = 40;
             this.ctlUDSpin20.ObcomMax = 3000;
             this.ctlUDSpin20.ObcomMin = -3000;
-            this.ctlUDSpin20.Parameter = ((ushort)(0));
+            this.ctlUDSpin20.Parameter = 0;
             this.ctlUDSpin20.PathName = "Out2";
             this.ctlUDSpin20.ReadOnly = false;
             this.ctlUDSpin20.ScanRate = ObcomLib.ScanRates.Fast;
@@ -143,7 +143,7 @@ namespace DalroTia
             this.ctlUDSpin21.ObcomGranularity = 40;
             this.ctlUDSpin21.ObcomMax = 2400;
             this.ctlUDSpin21.ObcomMin = 1200;
-            this.ctlUDSpin21.Parameter = ((ushort)(2400));
+            this.ctlUDSpin21.Parameter = 2400;
             this.ctlUDSpin21.PathName = "Out2";
             this.ctlUDSpin21.ReadOnly = false;
             this.ctlUDSpin21.ScanRate = ObcomLib.ScanRates.Fast;
@@ -172,7 +172,7 @@ namespace DalroTia
             this.ctlUDSpin22.ObcomGranularity = 16;
             this.ctlUDSpin22.ObcomMax = 5632;
             this.ctlUDSpin22.ObcomMin = -8000;
-            this.ctlUDSpin22.Parameter = ((ushort)(4704));
+            this.ctlUDSpin22.Parameter = 4704;
             this.ctlUDSpin22.PathName = "Out2";
             this.ctlUDSpin22.ReadOnly = false;
             this.ctlUDSpin22.ScanRate = ObcomLib.ScanRates.Fast;
@@ -274,7 +274,7 @@ namespace DalroTia
             this.ctlWidth22.ObcomGranularity = 128;
             this.ctlWidth22.ObcomMax = 2880;
             this.ctlWidth22.ObcomMin = -3968;
-            this.ctlWidth22.Parameter = ((ushort)(0));
+            this.ctlWidth22.Parameter = 0;
             this.ctlWidth22.PathName = "Out2";
             this.ctlWidth22.ReadOnly = false;
             this.ctlWidth22.ScanRate = ObcomLib.ScanRates.Fast;
@@ -335,7 +335,7 @@ namespace DalroTia
             this.ctlUDSpin6.ObcomGranularity = 40;
             this.ctlUDSpin6.ObcomMax = 3000;
             this.ctlUDSpin6.ObcomMin = -3000;
-            this.ctlUDSpin6.Parameter = ((ushort)(0));
+            this.ctlUDSpin6.Parameter = 0;
             this.ctlUDSpin6.PathName = "Out2";
             this.ctlUDSpin6.ReadOnly = false;
             this.ctlUDSpin6.ScanRate = ObcomLib.ScanRates.Fast;
@@ -366,7 +366,7 @@ namespace DalroTia
             this.ctlUDSpin7.ObcomGranularity = 40;
             this.ctlUDSpin7.ObcomMax = 3000;
             this.ctlUDSpin7.ObcomMin = -3000;
-            this.ctlUDSpin7.Parameter = ((ushort)(0));
+            this.ctlUDSpin7.Parameter = 0;
             this.ctlUDSpin7.PathName = "Out2";
             this.ctlUDSpin7.ReadOnly = false;
             this.ctlUDSpin7.ScanRate = ObcomLib.ScanRates.Fast;
@@ -397,7 +397,7 @@ namespace DalroTia
             this.ctlWidth23.ObcomGranularity = 128;
             this.ctlWidth23.ObcomMax = 2880;
             this.ctlWidth23.ObcomMin = -3968;
-            this.ctlWidth23.Parameter = ((ushort)(0));
+            this.ctlWidth23.Parameter = 0;
             this.ctlWidth23.PathName = "Out2";
             this.ctlWidth23.ReadOnly = false;
             this.ctlWidth23.ScanRate = ObcomLib.ScanRates.Fast;
@@ -457,7 +457,7 @@ namespace DalroTia
             this.ctlUDSpin9.ObcomGranularity = 16;
             this.ctlUDSpin9.ObcomMax = 5632;
             this.ctlUDSpin9.ObcomMin = -8000;
-            this.ctlUDSpin9.Parameter = ((ushort)(816));
+            this.ctlUDSpin9.Parameter = 816;
             this.ctlUDSpin9.PathName = "Out2";
             this.ctlUDSpin9.ReadOnly = false;
             this.ctlUDSpin9.ScanRate = ObcomLib.ScanRates.Fast;
@@ -488,7 +488,7 @@ namespace DalroTia
             this.ctlWidth24.ObcomGranularity = 128;
             this.ctlWidth24.ObcomMax = 2880;
             this.ctlWidth24.ObcomMin = -3968;
-            this.ctlWidth24.Parameter = ((ushort)(0));
+            this.ctlWidth24.Parameter = 0;
             this.ctlWidth24.PathName = "Out2";
             this.ctlWidth24.ReadOnly = false;
             this.ctlWidth24.ScanRate = ObcomLib.ScanRates.Fast;
@@ -519,7 +519,7 @@ namespace DalroTia
             this.ctlUDSpin10.ObcomGranularity = 40;
             this.ctlUDSpin10.ObcomMax = 3000;
             this.ctlUDSpin10.ObcomMin = -3000;
-            this.ctlUDSpin10.Parameter = ((ushort)(0));
+            this.ctlUDSpin10.Parameter = 0;
             this.ctlUDSpin10.PathName = "Out2";
             this.ctlUDSpin10.ReadOnly = false;
             this.ctlUDSpin10.ScanRate = ObcomLib.ScanRates.Fast;
@@ -550,7 +550,7 @@ namespace DalroTia
             this.ctlUDSpin11.ObcomGranularity = 40;
             this.ctlUDSpin11.ObcomMax = 3000;
             this.ctlUDSpin11.ObcomMin = -3000;
-            this.ctlUDSpin11.Parameter = ((ushort)(0));
+            this.ctlUDSpin11.Parameter = 0;
             this.ctlUDSpin11.PathName = "Out2";
             this.ctlUDSpin11.ReadOnly = false;
             this.ctlUDSpin11.ScanRate = ObcomLib.ScanRates.Fast;
@@ -581,7 +581,7 @@ namespace DalroTia
             this.ctlWidth25.ObcomGranularity = 128;
             this.ctlWidth25.ObcomMax = 2880;
             this.ctlWidth25.ObcomMin = -3968;
-            this.ctlWidth25.Parameter = ((ushort)(0));
+            this.ctlWidth25.Parameter = 0;
             this.ctlWidth25.PathName = "Out2";
             this.ctlWidth25.ReadOnly = false;
             this.ctlWidth25.ScanRate = ObcomLib.ScanRates.Fast;
@@ -611,7 +611,7 @@ namespace DalroTia
             this.ctlUDSpin12.ObcomGranularity = 16;
             this.ctlUDSpin12.ObcomMax = 5632;
             this.ctlUDSpin12.ObcomMin = -8000;
-            this.ctlUDSpin12.Parameter = ((ushort)(2400));
+            this.ctlUDSpin12.Parameter = 2400;
             this.ctlUDSpin12.PathName = "Out2";
             this.ctlUDSpin12.ReadOnly = false;
             this.ctlUDSpin12.ScanRate = ObcomLib.ScanRates.Fast;
@@ -641,7 +641,7 @@ namespace DalroTia
             this.ctlUDSpin13.ObcomGranularity = 16;
             this.ctlUDSpin13.ObcomMax = 5632;
             this.ctlUDSpin13.ObcomMin = -8000;
-            this.ctlUDSpin13.Parameter = ((ushort)(4000));
+            this.ctlUDSpin13.Parameter = 4000;
             this.ctlUDSpin13.PathName = "Out2";
             this.ctlUDSpin13.ReadOnly = false;
             this.ctlUDSpin13.ScanRate = ObcomLib.ScanRates.Fast;
@@ -672,7 +672,7 @@ namespace DalroTia
             this.ctlUDSpin14.ObcomGranularity = 40;
             this.ctlUDSpin14.ObcomMax = 3000;
             this.ctlUDSpin14.ObcomMin = -3000;
-            this.ctlUDSpin14.Parameter = ((ushort)(0));
+            this.ctlUDSpin14.Parameter = 0;
             this.ctlUDSpin14.PathName = "Out2";
             this.ctlUDSpin14.ReadOnly = false;
             this.ctlUDSpin14.ScanRate = ObcomLib.ScanRates.Fast;
@@ -703,7 +703,7 @@ namespace DalroTia
             this.ctlWidth26.ObcomGranularity = 128;
             this.ctlWidth26.ObcomMax = 2880;
             this.ctlWidth26.ObcomMin = -3968;
-            this.ctlWidth26.Parameter = ((ushort)(0));
+            this.ctlWidth26.Parameter = 0;
             this.ctlWidth26.PathName = "Out2";
             this.ctlWidth26.ReadOnly = false;
             this.ctlWidth26.ScanRate = ObcomLib.ScanRates.Fast;

@@ -46,7 +46,7 @@ namespace DalroTia
             this.ctlUDSpin16.MethodName = "Gain";
             this.ctlUDSpin16.Name = "ctlUDSpin16";
             this.ctlUDSpin16.ObcomCoarseGranularity = 40;
-            this.ctlUDSpin16.ObcomCriticalValue = ((int)(-2147483648));
+            this.ctlUDSpin16.ObcomCriticalValue = -2147483648;
             this.ctlUDSpin16.ObcomGranularity = 40;
             this.ctlUDSpin16.ObcomMax = 3000;
             this.ctlUDSpin16.ObcomMin = -3000;
@@ -79,7 +79,7 @@ namespace DalroTia
             this.ctlWidth21.MethodName = "Bandwidth";
             this.ctlWidth21.Name = "ctlWidth21";
             this.ctlWidth21.ObcomCoarseGranularity = 40;
-            this.ctlWidth21.ObcomCriticalValue = ((int)(-2147483648));
+            this.ctlWidth21.ObcomCriticalValue = -2147483648;
             this.ctlWidth21.ObcomGranularity = 128;
             this.ctlWidth21.ObcomMax = 2880;
             this.ctlWidth21.ObcomMin = -3968;
@@ -111,7 +111,7 @@ namespace DalroTia
             this.ctlUDSpin17.MethodName = "Freq";
             this.ctlUDSpin17.Name = "ctlUDSpin17";
             this.ctlUDSpin17.ObcomCoarseGranularity = 40;
-            this.ctlUDSpin17.ObcomCriticalValue = ((int)(-2147483648));
+            this.ctlUDSpin17.ObcomCriticalValue = -2147483648;
             this.ctlUDSpin17.ObcomGranularity = 16;
             this.ctlUDSpin17.ObcomMax = 5632;
             this.ctlUDSpin17.ObcomMin = -8000;
@@ -144,7 +144,7 @@ namespace DalroTia
             this.ctlUDSpin18.MethodName = "Slope";
             this.ctlUDSpin18.Name = "ctlUDSpin18";
             this.ctlUDSpin18.ObcomCoarseGranularity = 40;
-            this.ctlUDSpin18.ObcomCriticalValue = ((int)(-2147483648));
+            this.ctlUDSpin18.ObcomCriticalValue = -2147483648;
             this.ctlUDSpin18.ObcomGranularity = 40;
             this.ctlUDSpin18.ObcomMax = 2400;
             this.ctlUDSpin18.ObcomMin = 1200;
@@ -177,7 +177,7 @@ namespace DalroTia
             this.ctlUDSpin19.MethodName = "Gain";
             this.ctlUDSpin19.Name = "ctlUDSpin19";
             this.ctlUDSpin19.ObcomCoarseGranularity = 40;
-            this.ctlUDSpin19.ObcomCriticalValue = ((int)(-2147483648));
+            this.ctlUDSpin19.ObcomCriticalValue = -2147483648;
             this.ctlUDSpin19.ObcomGranularity = 40;
             this.ctlUDSpin19.ObcomMax = 3000;
             this.ctlUDSpin19.ObcomMin = -3000;
@@ -312,7 +312,7 @@ namespace DalroTia
             this.ctlUDSpin66.MethodName = "Thresh";
             this.ctlUDSpin66.Name = "ctlUDSpin66";
             this.ctlUDSpin66.ObcomCoarseGranularity = 40;
-            this.ctlUDSpin66.ObcomCriticalValue = ((int)(-2147483648));
+            this.ctlUDSpin66.ObcomCriticalValue = -2147483648;
             this.ctlUDSpin66.ObcomGranularity = 40;
             this.ctlUDSpin66.ObcomMax = 4000;
             this.ctlUDSpin66.ObcomMin = -8000;
@@ -452,7 +452,7 @@ namespace DalroTia
             this.ctlUDSpinLPFr3b.MethodName = "Freq";
             this.ctlUDSpinLPFr3b.Name = "ctlUDSpinLPFr3b";
             this.ctlUDSpinLPFr3b.ObcomCoarseGranularity = 40;
-            this.ctlUDSpinLPFr3b.ObcomCriticalValue = ((int)(-2147483648));
+            this.ctlUDSpinLPFr3b.ObcomCriticalValue = -2147483648;
             this.ctlUDSpinLPFr3b.ObcomGranularity = 16;
             this.ctlUDSpinLPFr3b.ObcomMax = 5632;
             this.ctlUDSpinLPFr3b.ObcomMin = -6796;
@@ -539,7 +539,7 @@ namespace DalroTia
             this.ctlUDSpinHPFr3b.MethodName = "Freq";
             this.ctlUDSpinHPFr3b.Name = "ctlUDSpinHPFr3b";
             this.ctlUDSpinHPFr3b.ObcomCoarseGranularity = 40;
-            this.ctlUDSpinHPFr3b.ObcomCriticalValue = ((int)(-2147483648));
+            this.ctlUDSpinHPFr3b.ObcomCriticalValue = -2147483648;
             this.ctlUDSpinHPFr3b.ObcomGranularity = 16;
             this.ctlUDSpinHPFr3b.ObcomMax = 5632;
             this.ctlUDSpinHPFr3b.ObcomMin = -6796;
@@ -669,7 +669,7 @@ namespace DalroTia
             this.ctlUDSpin47.MethodName = "Gain";
             this.ctlUDSpin47.Name = "ctlUDSpin47";
             this.ctlUDSpin47.ObcomCoarseGranularity = 40;
-            this.ctlUDSpin47.ObcomCriticalValue = ((int)(-2147483648));
+            this.ctlUDSpin47.ObcomCriticalValue = -2147483648;
             this.ctlUDSpin47.ObcomGranularity = 40;
             this.ctlUDSpin47.ObcomMax = 3000;
             this.ctlUDSpin47.ObcomMin = -3000;
@@ -702,7 +702,7 @@ namespace DalroTia
             this.ctlUDSpin48.MethodName = "Slope";
             this.ctlUDSpin48.Name = "ctlUDSpin48";
             this.ctlUDSpin48.ObcomCoarseGranularity = 40;
-            this.ctlUDSpin48.ObcomCriticalValue = ((int)(-2147483648));
+            this.ctlUDSpin48.ObcomCriticalValue = -2147483648;
             this.ctlUDSpin48.ObcomGranularity = 40;
             this.ctlUDSpin48.ObcomMax = 2400;
             this.ctlUDSpin48.ObcomMin = 1200;
@@ -734,7 +734,7 @@ namespace DalroTia
             this.ctlUDSpin49.MethodName = "Freq";
             this.ctlUDSpin49.Name = "ctlUDSpin49";
             this.ctlUDSpin49.ObcomCoarseGranularity = 40;
-            this.ctlUDSpin49.ObcomCriticalValue = ((int)(-2147483648));
+            this.ctlUDSpin49.ObcomCriticalValue = -2147483648;
             this.ctlUDSpin49.ObcomGranularity = 16;
             this.ctlUDSpin49.ObcomMax = 5632;
             this.ctlUDSpin49.ObcomMin = -8000;

@@ -50,7 +50,7 @@ namespace DalroTia
 			this.ctlUDSpin78.ObcomGranularity = 40;
 			this.ctlUDSpin78.ObcomMax = 3000;
 			this.ctlUDSpin78.ObcomMin = -3000;
-			this.ctlUDSpin78.Parameter = (int)(0);
+			this.ctlUDSpin78.Parameter = 0;
 			this.ctlUDSpin78.PathName = "Out4";
 			this.ctlUDSpin78.ReadOnly = false;
 			this.ctlUDSpin78.ScanRate = (ObcomLib.ScanRates)(2);
@@ -81,7 +81,7 @@ namespace DalroTia
 			this.ctlWidth45.ObcomGranularity = 128;
 			this.ctlWidth45.ObcomMax = 2880;
 			this.ctlWidth45.ObcomMin = -3968;
-			this.ctlWidth45.Parameter = (int)(0);
+			this.ctlWidth45.Parameter = 0;
 			this.ctlWidth45.PathName = "Out4";
 			this.ctlWidth45.ReadOnly = false;
 			this.ctlWidth45.ScanRate = (ObcomLib.ScanRates)(2);
@@ -111,7 +111,7 @@ namespace DalroTia
 			this.ctlUDSpin79.ObcomGranularity = 16;
 			this.ctlUDSpin79.ObcomMax = 5632;
 			this.ctlUDSpin79.ObcomMin = -8000;
-			this.ctlUDSpin79.Parameter = (int)(2400);
+			this.ctlUDSpin79.Parameter = 2400;
 			this.ctlUDSpin79.PathName = "Out4";
 			this.ctlUDSpin79.ReadOnly = false;
 			this.ctlUDSpin79.ScanRate = (ObcomLib.ScanRates)(2);
@@ -141,7 +141,7 @@ namespace DalroTia
 			this.ctlUDSpin80.ObcomGranularity = 16;
 			this.ctlUDSpin80.ObcomMax = 5632;
 			this.ctlUDSpin80.ObcomMin = -8000;
-			this.ctlUDSpin80.Parameter = (int)(4000);
+			this.ctlUDSpin80.Parameter = 4000;
 			this.ctlUDSpin80.PathName = "Out4";
 			this.ctlUDSpin80.ReadOnly = false;
 			this.ctlUDSpin80.ScanRate = (ObcomLib.ScanRates)(2);
@@ -172,7 +172,7 @@ namespace DalroTia
 			this.ctlUDSpin81.ObcomGranularity = 40;
 			this.ctlUDSpin81.ObcomMax = 3000;
 			this.ctlUDSpin81.ObcomMin = -3000;
-			this.ctlUDSpin81.Parameter = (int)(0);
+			this.ctlUDSpin81.Parameter = 0;
 			this.ctlUDSpin81.PathName = "Out4";
 			this.ctlUDSpin81.ReadOnly = false;
 			this.ctlUDSpin81.ScanRate = (ObcomLib.ScanRates)(2);
@@ -203,7 +203,7 @@ namespace DalroTia
 			this.ctlWidth46.ObcomGranularity = 128;
 			this.ctlWidth46.ObcomMax = 2880;
 			this.ctlWidth46.ObcomMin = -3968;
-			this.ctlWidth46.Parameter = (int)(0);
+			this.ctlWidth46.Parameter = 0;
 			this.ctlWidth46.PathName = "Out4";
 			this.ctlWidth46.ReadOnly = false;
 			this.ctlWidth46.ScanRate = (ObcomLib.ScanRates)(2);
@@ -233,7 +233,7 @@ namespace DalroTia
 			this.ctlUDSpin82.ObcomGranularity = 16;
 			this.ctlUDSpin82.ObcomMax = 5632;
 			this.ctlUDSpin82.ObcomMin = -8000;
-			this.ctlUDSpin82.Parameter = (int)(-4000);
+			this.ctlUDSpin82.Parameter = -4000;
 			this.ctlUDSpin82.PathName = "Out4";
 			this.ctlUDSpin82.ReadOnly = false;
 			this.ctlUDSpin82.ScanRate = (ObcomLib.ScanRates)(2);
@@ -263,7 +263,7 @@ namespace DalroTia
 			this.ctlUDSpin83.ObcomGranularity = 40;
 			this.ctlUDSpin83.ObcomMax = 3000;
 			this.ctlUDSpin83.ObcomMin = -3000;
-			this.ctlUDSpin83.Parameter = (int)(0);
+			this.ctlUDSpin83.Parameter = 0;
 			this.ctlUDSpin83.PathName = "Out4";
 			this.ctlUDSpin83.ReadOnly = false;
 			this.ctlUDSpin83.ScanRate = (ObcomLib.ScanRates)(2);
@@ -293,7 +293,7 @@ namespace DalroTia
 			this.ctlWidth41.ObcomGranularity = 128;
 			this.ctlWidth41.ObcomMax = 2880;
 			this.ctlWidth41.ObcomMin = -3968;
-			this.ctlWidth41.Parameter = (int)(0);
+			this.ctlWidth41.Parameter = 0;
 			this.ctlWidth41.PathName = "Out4";
 			this.ctlWidth41.ReadOnly = false;
 			this.ctlWidth41.ScanRate = (ObcomLib.ScanRates)(2);
@@ -322,7 +322,7 @@ namespace DalroTia
 			this.ctlUDSpin84.ObcomGranularity = 16;
 			this.ctlUDSpin84.ObcomMax = 5632;
 			this.ctlUDSpin84.ObcomMin = -8000;
-			this.ctlUDSpin84.Parameter = (int)(-5204);
+			this.ctlUDSpin84.Parameter = -5204;
 			this.ctlUDSpin84.PathName = "Out4";
 			this.ctlUDSpin84.ReadOnly = false;
 			this.ctlUDSpin84.ScanRate = (ObcomLib.ScanRates)(2);
@@ -352,7 +352,7 @@ namespace DalroTia
 			this.ctlUDSpin85.ObcomGranularity = 40;
 			this.ctlUDSpin85.ObcomMax = 2400;
 			this.ctlUDSpin85.ObcomMin = 1200;
-			this.ctlUDSpin85.Parameter = (int)(2400);
+			this.ctlUDSpin85.Parameter = 2400;
 			this.ctlUDSpin85.PathName = "Out4";
 			this.ctlUDSpin85.ReadOnly = false;
 			this.ctlUDSpin85.ScanRate = (ObcomLib.ScanRates)(2);
@@ -382,7 +382,7 @@ namespace DalroTia
 			this.ctlUDSpin86.ObcomGranularity = 40;
 			this.ctlUDSpin86.ObcomMax = 3000;
 			this.ctlUDSpin86.ObcomMin = -3000;
-			this.ctlUDSpin86.Parameter = (int)(0);
+			this.ctlUDSpin86.Parameter = 0;
 			this.ctlUDSpin86.PathName = "Out4";
 			this.ctlUDSpin86.ReadOnly = false;
 			this.ctlUDSpin86.ScanRate = (ObcomLib.ScanRates)(2);
@@ -448,7 +448,7 @@ namespace DalroTia
 			this.ctlFreeText12.ObcomGranularity = 1;
 			this.ctlFreeText12.ObcomMax = 12;
 			this.ctlFreeText12.ObcomMin = 0;
-			this.ctlFreeText12.Parameter = (int)(12);
+			this.ctlFreeText12.Parameter = 12;
 			this.ctlFreeText12.PathName = "Out5";
 			this.ctlFreeText12.ReadOnly = false;
 			this.ctlFreeText12.ScanRate = (ObcomLib.ScanRates)(2);
@@ -487,7 +487,7 @@ namespace DalroTia
 			this.ctlUDSpin110.ObcomGranularity = 40;
 			this.ctlUDSpin110.ObcomMax = 4000;
 			this.ctlUDSpin110.ObcomMin = -8000;
-			this.ctlUDSpin110.Parameter = (int)(0);
+			this.ctlUDSpin110.Parameter = 0;
 			this.ctlUDSpin110.PathName = "Out5";
 			this.ctlUDSpin110.ReadOnly = false;
 			this.ctlUDSpin110.ScanRate = (ObcomLib.ScanRates)(2);
@@ -527,7 +527,7 @@ namespace DalroTia
 			this.ctlUDSpin89.ObcomGranularity = 16;
 			this.ctlUDSpin89.ObcomMax = 5632;
 			this.ctlUDSpin89.ObcomMin = -6796;
-			this.ctlUDSpin89.Parameter = (int)(-2408);
+			this.ctlUDSpin89.Parameter = -2408;
 			this.ctlUDSpin89.PathName = "Out5";
 			this.ctlUDSpin89.ReadOnly = false;
 			this.ctlUDSpin89.ScanRate = (ObcomLib.ScanRates)(2);
@@ -570,7 +570,7 @@ namespace DalroTia
 			this.ctlDropDownSelect15.MethodName = "Shape";
 			this.ctlDropDownSelect15.Name = "ctlDropDownSelect15";
 			this.ctlDropDownSelect15.ObcomGranularity = 1;
-			this.ctlDropDownSelect15.Parameter = (int)(7);
+			this.ctlDropDownSelect15.Parameter = 7;
 			this.ctlDropDownSelect15.PathName = "Out5";
 			this.ctlDropDownSelect15.ReadOnly = false;
 			this.ctlDropDownSelect15.ScanRate = (ObcomLib.ScanRates)(2);
@@ -649,7 +649,7 @@ namespace DalroTia
 			this.ctlUDSpin91.ObcomGranularity = 40;
 			this.ctlUDSpin91.ObcomMax = 3000;
 			this.ctlUDSpin91.ObcomMin = -3000;
-			this.ctlUDSpin91.Parameter = (int)(0);
+			this.ctlUDSpin91.Parameter = 0;
 			this.ctlUDSpin91.PathName = "Out5";
 			this.ctlUDSpin91.ReadOnly = false;
 			this.ctlUDSpin91.ScanRate = (ObcomLib.ScanRates)(2);
@@ -679,7 +679,7 @@ namespace DalroTia
 			this.ctlUDSpin92.ObcomGranularity = 40;
 			this.ctlUDSpin92.ObcomMax = 2400;
 			this.ctlUDSpin92.ObcomMin = 1200;
-			this.ctlUDSpin92.Parameter = (int)(2400);
+			this.ctlUDSpin92.Parameter = 2400;
 			this.ctlUDSpin92.PathName = "Out5";
 			this.ctlUDSpin92.ReadOnly = false;
 			this.ctlUDSpin92.ScanRate = (ObcomLib.ScanRates)(2);
@@ -708,7 +708,7 @@ namespace DalroTia
 			this.ctlUDSpin93.ObcomGranularity = 16;
 			this.ctlUDSpin93.ObcomMax = 5632;
 			this.ctlUDSpin93.ObcomMin = -8000;
-			this.ctlUDSpin93.Parameter = (int)(4704);
+			this.ctlUDSpin93.Parameter = 4704;
 			this.ctlUDSpin93.PathName = "Out5";
 			this.ctlUDSpin93.ReadOnly = false;
 			this.ctlUDSpin93.ScanRate = (ObcomLib.ScanRates)(2);
