@@ -742,29 +742,27 @@ namespace ControlPrimitives
 
             // These pens are disposed after this paint, so each property read must not hand out a
             // shared pen.
-            using (var shadeDark = DrawingPrimitives.pShadeDark2)
-            using (var shadeDark2 = DrawingPrimitives.pShadeDark1)
+            using (var shadeDarkDark = DrawingPrimitives.pShadeDark2)
+            using (var shadeDark = DrawingPrimitives.pShadeDark1)
             using (var shadeLight = DrawingPrimitives.pShadeLight2)
             {
                 switch (_buttonShape)
                 {
                     case ButtonShape.Rectangle:
-                        // The arguments are crossed here: shadeDark2 becomes the callee's
-                        // shadedark and shadeDark becomes shadedarkdark.
                         DrawRectangularButton(g, down, backgroundBrush, r,
-                            imagePos, shadeDark2, shadeDark, shadeLight);
+                            imagePos, shadeDark, shadeDarkDark, shadeLight);
                     break;
                     case ButtonShape.ObRound:
                         DrawRoundButton(g, down,r, backgroundBrush,
-                            imagePos, shadeDark2, shadeDark, shadeLight);
+                            imagePos, shadeDark, shadeDarkDark, shadeLight);
                     break;
                     case ButtonShape.Tactile:
                         DrawTactileButton(g, down, r, backgroundBrush,
-                            imagePos, shadeDark2, shadeDark);
+                            imagePos, shadeDark, shadeDarkDark);
                     break;
                     case ButtonShape.Flat:
                         DrawFlatButton(g, down, backgroundBrush, r,
-                            imagePos, shadeDark2, shadeDark, shadeLight);
+                            imagePos, shadeDark, shadeDarkDark, shadeLight);
                     break;
 
                 }
