@@ -558,7 +558,7 @@ namespace ControlPrimitives
 				bld.Remove(bld.Length - 1, 1);
 				txtsize = Size.Ceiling(e.Graphics.MeasureString(bld.ToString(), Font, 0x2710, fmt));
 			}					
-			RectangleF rcf = (RectangleF) ClientRectangle;
+			RectangleF rcf = ClientRectangle;
 
 			// set up to paint the grayed out text
 			Color grayColor = ControlPaint.LightLight(ForeColor);
@@ -570,7 +570,7 @@ namespace ControlPrimitives
 
 		private void PaintNormalLabel(PaintEventArgs e, StringFormat fmt)
 		{
-			RectangleF rcf = (RectangleF) ClientRectangle;
+			RectangleF rcf = ClientRectangle;
 			if ( Enabled )
 			{
 				using ( SolidBrush belowBrush = new SolidBrush(ForeColor) )
@@ -601,7 +601,7 @@ namespace ControlPrimitives
 				bld.Remove(bld.Length - 1, 1);
 				txtsize = Size.Ceiling(e.Graphics.MeasureString(bld.ToString(), Font, 0x2710, fmt));
 			}					
-			RectangleF rcf = (RectangleF) ClientRectangle;
+			RectangleF rcf = ClientRectangle;
 
 			using ( SolidBrush brush = new SolidBrush( ForeColor ) )
 			{

@@ -85,7 +85,7 @@ namespace ControlPrimitives
 					}
 
 					// The top border runs through the middle of the caption line.
-					int topLeftY = (int)(FontHeight / 2);
+					int topLeftY = FontHeight / 2;
 
 					g.DrawLine(lightLine, 1, topLeftY, 1, this.Height - 3);
 					g.DrawLine(darkLine, 0, topLeftY, 0, this.Height - 3);
