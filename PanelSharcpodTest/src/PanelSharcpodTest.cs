@@ -636,7 +636,7 @@ namespace PanelSharcpodTest
 			// reports a version above zero.
 			if( path != null && loader.Version > 0 )
 			{
-				netNode.FirmwareVersion = (float) loader.Version;
+				netNode.FirmwareVersion = loader.Version;
 			}
 		}
 
