@@ -654,7 +654,7 @@ namespace PanelSharcpodTest
 			sMsg msg = new sMsg(0);
 			msg.Source = FirstHandle;
 			// Ored with 1 so the message goes to object 1 of the device.
-			msg.Destination = 1 | ObjectContainer.DeviceHandle;
+			msg.Destination = cObcom.DOM_ObjectNumber | ObjectContainer.DeviceHandle;
 			msg.Mindex = 0x003f;			// Just unlock file 0
 			msg.DataType = ObcomLib.DataTypes.BINARY;
 			msg.MethodCode = eMethodCodes.Set;
