@@ -123,8 +123,7 @@ namespace PanelSharcpodTest
 			this.ctlDeviceHandleBox1.AmbientTemperature = 20;
 			this.ctlDeviceHandleBox1.BackColor = System.Drawing.Color.Transparent;
 			this.ctlDeviceHandleBox1.BandwidthUnit = ControlLib.BandwidthUnits.Time;
-			byte[] numArray = new byte[1];
-			this.ctlDeviceHandleBox1.Blob = numArray;
+			this.ctlDeviceHandleBox1.Blob = new byte[1];
 			this.ctlDeviceHandleBox1.BoxWidth = 0;
 			this.ctlDeviceHandleBox1.Changed = false;
 			this.ctlDeviceHandleBox1.DataType = ObcomLib.DataTypes.UNDEFINED;
@@ -159,8 +158,7 @@ namespace PanelSharcpodTest
 			this.ctlDeviceModelBox1.AmbientTemperature = 20;
 			this.ctlDeviceModelBox1.BackColor = System.Drawing.Color.Transparent;
 			this.ctlDeviceModelBox1.BandwidthUnit = ControlLib.BandwidthUnits.Time;
-			byte[] numArray2 = new byte[1];
-			this.ctlDeviceModelBox1.Blob = numArray2;
+			this.ctlDeviceModelBox1.Blob = new byte[1];
 			this.ctlDeviceModelBox1.BoxWidth = 0;
 			this.ctlDeviceModelBox1.Changed = false;
 			this.ctlDeviceModelBox1.DataType = ObcomLib.DataTypes.UNDEFINED;
@@ -196,8 +194,7 @@ namespace PanelSharcpodTest
 			this.ctlVersion.AmbientTemperature = 20;
 			this.ctlVersion.BackColor = System.Drawing.Color.FromArgb(128, 128, 255);
 			this.ctlVersion.BandwidthUnit = ControlLib.BandwidthUnits.Time;
-			byte[] numArray3 = new byte[1];
-			this.ctlVersion.Blob = numArray3;
+			this.ctlVersion.Blob = new byte[1];
 			this.ctlVersion.BoxWidth = 0;
 			this.ctlVersion.Changed = false;
 			this.ctlVersion.DataType = ObcomLib.DataTypes.ASCII;
@@ -241,8 +238,7 @@ namespace PanelSharcpodTest
 			this.ctlBoundsChecker6.AmbientTemperature = 20;
 			this.ctlBoundsChecker6.BackColor = System.Drawing.Color.Transparent;
 			this.ctlBoundsChecker6.BandwidthUnit = ControlLib.BandwidthUnits.Time;
-			byte[] numArray4 = new byte[1];
-			this.ctlBoundsChecker6.Blob = numArray4;
+			this.ctlBoundsChecker6.Blob = new byte[1];
 			this.ctlBoundsChecker6.ButtonLegend = "Test ports 1";
 			this.ctlBoundsChecker6.Changed = false;
 			this.ctlBoundsChecker6.Colors = new System.Drawing.Color[] {System.Drawing.Color.Gray, System.Drawing.Color.Green, System.Drawing.Color.Red, System.Drawing.Color.Red};
@@ -284,8 +280,7 @@ namespace PanelSharcpodTest
 			this.ctlButtonPush3.AmbientTemperature = 20;
 			this.ctlButtonPush3.BackColor = System.Drawing.Color.Transparent;
 			this.ctlButtonPush3.BandwidthUnit = ControlLib.BandwidthUnits.Time;
-			byte[] numArray5 = new byte[1];
-			this.ctlButtonPush3.Blob = numArray5;
+			this.ctlButtonPush3.Blob = new byte[1];
 			this.ctlButtonPush3.Changed = false;
 			this.ctlButtonPush3.DataType = ObcomLib.DataTypes.ASCII;
 			this.ctlButtonPush3.DelayUnit = ControlLib.DelayUnits.Seconds;
@@ -320,8 +315,7 @@ namespace PanelSharcpodTest
 			this.ctlButtonPush1.AmbientTemperature = 20;
 			this.ctlButtonPush1.BackColor = System.Drawing.Color.Transparent;
 			this.ctlButtonPush1.BandwidthUnit = ControlLib.BandwidthUnits.Time;
-			byte[] numArray6 = new byte[1];
-			this.ctlButtonPush1.Blob = numArray6;
+			this.ctlButtonPush1.Blob = new byte[1];
 			this.ctlButtonPush1.Changed = false;
 			this.ctlButtonPush1.DataType = ObcomLib.DataTypes.ASCII;
 			this.ctlButtonPush1.DelayUnit = ControlLib.DelayUnits.Seconds;
@@ -356,8 +350,7 @@ namespace PanelSharcpodTest
 			this.ctlBoundsChecker1.AmbientTemperature = 20;
 			this.ctlBoundsChecker1.BackColor = System.Drawing.Color.Transparent;
 			this.ctlBoundsChecker1.BandwidthUnit = ControlLib.BandwidthUnits.Time;
-			byte[] numArray7 = new byte[1];
-			this.ctlBoundsChecker1.Blob = numArray7;
+			this.ctlBoundsChecker1.Blob = new byte[1];
 			this.ctlBoundsChecker1.ButtonLegend = "Test ports 2";
 			this.ctlBoundsChecker1.Changed = false;
 			this.ctlBoundsChecker1.Colors = new System.Drawing.Color[] {System.Drawing.Color.Gray, System.Drawing.Color.Green, System.Drawing.Color.Red, System.Drawing.Color.Red};
@@ -415,8 +408,7 @@ namespace PanelSharcpodTest
 			this.ctlBoundsChecker2.AmbientTemperature = 20;
 			this.ctlBoundsChecker2.BackColor = System.Drawing.Color.Transparent;
 			this.ctlBoundsChecker2.BandwidthUnit = ControlLib.BandwidthUnits.Time;
-			byte[] numArray8 = new byte[1];
-			this.ctlBoundsChecker2.Blob = numArray8;
+			this.ctlBoundsChecker2.Blob = new byte[1];
 			this.ctlBoundsChecker2.ButtonLegend = "ADC Temp";
 			this.ctlBoundsChecker2.Changed = false;
 			this.ctlBoundsChecker2.Colors = new System.Drawing.Color[] {System.Drawing.Color.Gray, System.Drawing.Color.Green, System.Drawing.Color.Red, System.Drawing.Color.Red};
@@ -458,8 +450,7 @@ namespace PanelSharcpodTest
 			this.ctlBoundsChecker3.AmbientTemperature = 20;
 			this.ctlBoundsChecker3.BackColor = System.Drawing.Color.Transparent;
 			this.ctlBoundsChecker3.BandwidthUnit = ControlLib.BandwidthUnits.Time;
-			byte[] numArray9 = new byte[1];
-			this.ctlBoundsChecker3.Blob = numArray9;
+			this.ctlBoundsChecker3.Blob = new byte[1];
 			this.ctlBoundsChecker3.ButtonLegend = "ADC IMonA";
 			this.ctlBoundsChecker3.Changed = false;
 			this.ctlBoundsChecker3.Colors = new System.Drawing.Color[] {System.Drawing.Color.Gray, System.Drawing.Color.Green, System.Drawing.Color.Red, System.Drawing.Color.Red};
@@ -501,8 +492,7 @@ namespace PanelSharcpodTest
 			this.ctlBoundsChecker4.AmbientTemperature = 20;
 			this.ctlBoundsChecker4.BackColor = System.Drawing.Color.Transparent;
 			this.ctlBoundsChecker4.BandwidthUnit = ControlLib.BandwidthUnits.Time;
-			byte[] numArray10 = new byte[1];
-			this.ctlBoundsChecker4.Blob = numArray10;
+			this.ctlBoundsChecker4.Blob = new byte[1];
 			this.ctlBoundsChecker4.ButtonLegend = "ADC IMonB";
 			this.ctlBoundsChecker4.Changed = false;
 			this.ctlBoundsChecker4.Colors = new System.Drawing.Color[] {System.Drawing.Color.Gray, System.Drawing.Color.Green, System.Drawing.Color.Red, System.Drawing.Color.Red};
@@ -548,8 +538,7 @@ namespace PanelSharcpodTest
 			this.ctlButtonPushDelay1.AmbientTemperature = 20;
 			this.ctlButtonPushDelay1.BackColor = System.Drawing.Color.Transparent;
 			this.ctlButtonPushDelay1.BandwidthUnit = ControlLib.BandwidthUnits.Time;
-			byte[] numArray11 = new byte[1];
-			this.ctlButtonPushDelay1.Blob = numArray11;
+			this.ctlButtonPushDelay1.Blob = new byte[1];
 			this.ctlButtonPushDelay1.Changed = false;
 			this.ctlButtonPushDelay1.DataType = ObcomLib.DataTypes.BINARY;
 			this.ctlButtonPushDelay1.DelayTime = 3500;
