@@ -650,7 +650,7 @@ namespace SystemLogging
                 var strCaption = (string.IsNullOrEmpty(caption)) ? ErrorLevelToString(errorLevel) : caption;
                 PodConst.PodConst.TraceWriteLine(string.Format("{0}: {1}", strCaption, text));
 
-                ((ShowingModalDialog != null) ? ShowingModalDialog : null).Raise(null, new EventArgs());
+                ShowingModalDialog.Raise(null, new EventArgs());
 
                 if (toast)
                 {
