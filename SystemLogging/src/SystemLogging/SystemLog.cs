@@ -313,7 +313,7 @@ namespace SystemLogging
 
                 // working set (Memory usage)
                 string ramSize = (Environment.WorkingSet).ToString(
-                    (System.IFormatProvider)System.Globalization.CultureInfo.CurrentCulture);
+                    System.Globalization.CultureInfo.CurrentCulture);
 
                 // The Mem value is the working set in bytes.
                 AddLogEvent(EventState.General, 
@@ -346,7 +346,7 @@ namespace SystemLogging
                 }
 
                 string sysFolder    = (Environment.SystemDirectory).
-                    ToString((System.IFormatProvider)System.Globalization.CultureInfo.CurrentCulture);
+                    ToString(System.Globalization.CultureInfo.CurrentCulture);
                 string cmdLine      = Environment.CommandLine;
 
                 AddLogEvent(EventState.General, 
