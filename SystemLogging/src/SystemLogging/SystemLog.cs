@@ -292,16 +292,16 @@ namespace SystemLogging
                     // Get() runs a separate query for each of the three properties. If any of them
                     // comes back null, Trim throws and the catch falls back to
                     // Environment.OSVersion.
-                    var os = new ManagementObjectSearcher("SELECT * FROM Win32_OperatingSystem");
-                    string ver = (from x in os.Get().OfType<ManagementObject>()
+                    var searcher = new ManagementObjectSearcher("SELECT * FROM Win32_OperatingSystem");
+                    string osCaption = (from x in searcher.Get().OfType<ManagementObject>()
                                                select x.GetPropertyValue("Caption")).FirstOrDefault() as String;
-                    string ver2 = (from x in os.Get().OfType<ManagementObject>()
+                    string osVersion = (from x in searcher.Get().OfType<ManagementObject>()
                                                select x.GetPropertyValue("Version")).FirstOrDefault() as String;
 
-                    string ver3 = (from x in os.Get().OfType<ManagementObject>()
+                    string osArchitecture = (from x in searcher.Get().OfType<ManagementObject>()
                                                select x.GetPropertyValue("OSArchitecture")).FirstOrDefault() as String;
                     // Order is caption, architecture, version.
-                    osVer = string.Format("{0} {1} {2}", ver.Trim(), ver3.Trim(), ver2.Trim());
+                    osVer = string.Format("{0} {1} {2}", osCaption.Trim(), osArchitecture.Trim(), osVersion.Trim());
                 }
                 catch (Exception)
                 {
