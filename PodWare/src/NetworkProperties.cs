@@ -68,7 +68,6 @@ namespace PodWare
         private void cb_SelectedIndexChanged(object sender, EventArgs e)
         {
             ComboBox cb = (ComboBox)sender;
-            var dataGridViewComboBoxEditingControl = (DataGridViewComboBoxEditingControl)sender;
             // _newportchan is set before raising, so handlers reading NewPortChannel see the new
             // value.
             _newportchan = cb.Text;

@@ -281,8 +281,6 @@ namespace SystemLogging
 
             try
             {
-                string user = "User: " + SystemInformation.UserName;
-
                 AddPodWareEvent(EventState.Starting, version);
 
                 // Operating system - version may be 'Unknown' if ROOT\\CIMV2 names space not found
