@@ -120,7 +120,7 @@ namespace SystemLogging
         /// </summary>
         private void Notification_Load(object sender, EventArgs e)
         {
-            PodConst.PodConst.TraceWriteLine(string.Format("NotificationToast: Load"));
+            PodConst.PodConst.TraceWriteLine("NotificationToast: Load");
             if (_timer1 != null)
             {
                 _timer1.Enabled = true;

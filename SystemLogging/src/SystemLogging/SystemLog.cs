@@ -461,9 +461,9 @@ namespace SystemLogging
         {
             PodConst.PodConst.TraceWriteLine(string.Format(
                     "Device #{0} needs PodWare V{1}", deviceHandle, minPodWareVersion));
-            string msg = string.Format(
+            string msg =
                 "PodWare needs updating to work correctly with a discovered device.\n" +
-                "Please update PodWare to the latest version.");
+                "Please update PodWare to the latest version.";
             PodConst.PodConst.TraceWriteLine(msg);
             MessageBox.Show(msg, "Warning",
                 MessageBoxButtons.OK, MessageBoxIcon.Warning,

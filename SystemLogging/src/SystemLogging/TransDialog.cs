@@ -107,7 +107,7 @@ namespace SystemLogging
         {
             try
             {
-                PodConst.PodConst.TraceWriteLine(string.Format("TransDialog: InitializeComponents"));
+                PodConst.PodConst.TraceWriteLine("TransDialog: InitializeComponents");
                 components = new Container();
                 _clock = new Timer(components)
                              {
@@ -185,7 +185,7 @@ namespace SystemLogging
         {
             try
             {
-                PodConst.PodConst.TraceWriteLine(string.Format("TransDialog: Load"));
+                PodConst.PodConst.TraceWriteLine("TransDialog: Load");
                 Opacity = 0;
                 Showing = true;
                 _clock.Start();
