@@ -281,8 +281,6 @@ namespace SystemLogging
 
             try
             {
-                string user = "User: " + SystemInformation.UserName;
-
                 AddPodWareEvent(EventState.Starting, version);
 
                 // Operating system - version may be 'Unknown' if ROOT\\CIMV2 names space not found
@@ -292,16 +290,16 @@ namespace SystemLogging
                     // Get() runs a separate query for each of the three properties. If any of them
                     // comes back null, Trim throws and the catch falls back to
                     // Environment.OSVersion.
-                    var os = new ManagementObjectSearcher("SELECT * FROM Win32_OperatingSystem");
-                    string ver = (from x in os.Get().OfType<ManagementObject>()
+                    var searcher = new ManagementObjectSearcher("SELECT * FROM Win32_OperatingSystem");
+                    string osCaption = (from x in searcher.Get().OfType<ManagementObject>()
                                                select x.GetPropertyValue("Caption")).FirstOrDefault() as String;
-                    string ver2 = (from x in os.Get().OfType<ManagementObject>()
+                    string osVersion = (from x in searcher.Get().OfType<ManagementObject>()
                                                select x.GetPropertyValue("Version")).FirstOrDefault() as String;
 
-                    string ver3 = (from x in os.Get().OfType<ManagementObject>()
+                    string osArchitecture = (from x in searcher.Get().OfType<ManagementObject>()
                                                select x.GetPropertyValue("OSArchitecture")).FirstOrDefault() as String;
                     // Order is caption, architecture, version.
-                    osVer = string.Format("{0} {1} {2}", ver.Trim(), ver3.Trim(), ver2.Trim());
+                    osVer = string.Format("{0} {1} {2}", osCaption.Trim(), osArchitecture.Trim(), osVersion.Trim());
                 }
                 catch (Exception)
                 {
@@ -313,7 +311,7 @@ namespace SystemLogging
 
                 // working set (Memory usage)
                 string ramSize = (Environment.WorkingSet).ToString(
-                    (System.IFormatProvider)System.Globalization.CultureInfo.CurrentCulture);
+                    System.Globalization.CultureInfo.CurrentCulture);
 
                 // The Mem value is the working set in bytes.
                 AddLogEvent(EventState.General, 
@@ -346,7 +344,7 @@ namespace SystemLogging
                 }
 
                 string sysFolder    = (Environment.SystemDirectory).
-                    ToString((System.IFormatProvider)System.Globalization.CultureInfo.CurrentCulture);
+                    ToString(System.Globalization.CultureInfo.CurrentCulture);
                 string cmdLine      = Environment.CommandLine;
 
                 AddLogEvent(EventState.General, 
@@ -463,9 +461,9 @@ namespace SystemLogging
         {
             PodConst.PodConst.TraceWriteLine(string.Format(
                     "Device #{0} needs PodWare V{1}", deviceHandle, minPodWareVersion));
-            string msg = string.Format(
+            string msg =
                 "PodWare needs updating to work correctly with a discovered device.\n" +
-                "Please update PodWare to the latest version.");
+                "Please update PodWare to the latest version.";
             PodConst.PodConst.TraceWriteLine(msg);
             MessageBox.Show(msg, "Warning",
                 MessageBoxButtons.OK, MessageBoxIcon.Warning,
@@ -650,7 +648,7 @@ namespace SystemLogging
                 var strCaption = (string.IsNullOrEmpty(caption)) ? ErrorLevelToString(errorLevel) : caption;
                 PodConst.PodConst.TraceWriteLine(string.Format("{0}: {1}", strCaption, text));
 
-                ((ShowingModalDialog != null) ? ShowingModalDialog : null).Raise(null, new EventArgs());
+                ShowingModalDialog.Raise(null, new EventArgs());
 
                 if (toast)
                 {
