@@ -281,7 +281,7 @@ namespace ObcomLib
         }
         public static uint GetDeviceAddress(uint uHandle)
         {
-            return (uHandle & uDeviceAddressMask) >> 16;
+            return (uHandle & uDeviceAddressMask) >> uDeviceAddressShift;
         }
         public static uint GetDeviceHandle(uint uHandle)
         {
@@ -296,7 +296,7 @@ namespace ObcomLib
                 if (len >= 2)
                 {
                     uHandle = 256U * aby[0] + aby[1];
-                    uHandle <<= 16;
+                    uHandle <<= uDeviceAddressShift;
                 }
             }
             return uHandle;
@@ -951,11 +951,11 @@ namespace ObcomLib
         }
         private static DataTypes GetDataTypeFromMethod(uint uMethod)
         {
-            return (DataTypes)(int)((uMethod & uTypeMask) >> 24);
+            return (DataTypes)(int)((uMethod & uTypeMask) >> uTypeShift);
         }
         public static uint GetDataTypeShifted(DataTypes uDataType)
         {
-            return (uint)(int)uDataType << 24;
+            return (uint)(int)uDataType << uTypeShift;
         }
         private static ushort GetLayer(uint fullmethod)
         {
@@ -967,12 +967,12 @@ namespace ObcomLib
         }
         private static eMethodCodes GetMethodCode(uint method)
         {
-            method >>= 16;
-            return (eMethodCodes)(int)(method & 255u);
+            method >>= uMcodeShift;
+            return (eMethodCodes)(int)(method & uMethodCodeMask);
         }
         public static uint GetMethodCodeShifted(eMethodCodes uMethodCode)
         {
-            return ((uint)uMethodCode) << 16;
+            return ((uint)uMethodCode) << uMcodeShift;
         }
         private static ushort GetMindex(uint methodKey)
         {
@@ -989,12 +989,12 @@ namespace ObcomLib
         }
         private static ushort GetVoice(uint fullmethod)
         {
-            return (ushort)((fullmethod & uMethodVoiceMask) >> 11);
+            return (ushort)((fullmethod & uMethodVoiceMask) >> nVoiceShift);
         }
         private static uint InsertMethodCode(uint uMethod, ushort uMethodCode)
         {
             uMethod &= 0xff00ffff;
-            uMethod |= ((uint)uMethodCode) << 16;
+            uMethod |= ((uint)uMethodCode) << uMcodeShift;
             return uMethod;
         }
         private static int nGetDataLength(sMsg msg)
