@@ -112,7 +112,7 @@ namespace ObcomLib
 
       if (uObcomType == DataTypes.mS)
       {
-        Param = -8004;
+        Param = PodConst.PodConst.LogZeroMilliseconds;
       }
     }
     #endregion Constructor
@@ -787,7 +787,7 @@ namespace ObcomLib
           // Assignments whose device handle is 0x7FFF0000 are followed only when the message came
           // from a PC handle.
           if (cObcom.GetDeviceHandle(assignment.Destination)
-              != 0x7FFF0000u || cObcom.IsPcHandle(originalMsg.Source))
+              != cObcom.uBroadcastHandle || cObcom.IsPcHandle(originalMsg.Source))
           {
             // Without andExternal, only PC destinations receive copies.
             if (andExternal || cObcom.IsPcHandle(assignment.Destination))
