@@ -810,7 +810,7 @@ namespace ObcomLib
                   {
                     actualMethodCodeToSend = originalMsg.MethodCode;
                   }
-                  msgToSend = new sMsg((uint)0, assignment.Destination, cObcom.MindexFromKey(assignment.MethodKey),
+                  msgToSend = new sMsg(0, assignment.Destination, cObcom.MindexFromKey(assignment.MethodKey),
                                        cObcom.VoiceFromKey(assignment.MethodKey), cObcom.LayerFromKey(
                                        assignment.MethodKey), actualMethodCodeToSend,
                                        assignment.DataType, Param, 0);

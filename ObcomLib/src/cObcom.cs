@@ -71,8 +71,8 @@ namespace ObcomLib
                                 for (int i = 0; i < numMessage; i++)
                                 {
                                     sMsg newMessage = new sMsg(0);
-                                    newMessage.Source = (uint)(cObcom.ReverseEndian(binaryReader.ReadUInt16())) | sourceSpec;
-                                    newMessage.Destination = (uint)(cObcom.ReverseEndian(binaryReader.ReadUInt16())) | destSpec;
+                                    newMessage.Source = cObcom.ReverseEndian(binaryReader.ReadUInt16()) | sourceSpec;
+                                    newMessage.Destination = cObcom.ReverseEndian(binaryReader.ReadUInt16()) | destSpec;
                                     uint fullmethod = cObcom.ReverseEndian(binaryReader.ReadUInt32());
                                     newMessage.Mindex = cObcom.GetMindex(fullmethod);
                                     newMessage.MethodCode = cObcom.GetMethodCode(fullmethod);
@@ -272,7 +272,7 @@ namespace ObcomLib
         public static eAssignmentTypes GetAssignmentType(uint uProtocolType)
         {
             uProtocolType >>= nObcomHeaderSize;
-            return (eAssignmentTypes)(int)uProtocolType;
+            return (eAssignmentTypes)uProtocolType;
         }
         public static bool SupportsMultiMessageReception(uint uProtocolType)
         {
@@ -335,13 +335,13 @@ namespace ObcomLib
         public static sMsg MakeDebugMessage(string str)
         {
             Encoding asciiEncode = Encoding.ASCII;
-            return new sMsg(cObcom.uPCHandle, cObcom.uDOM_PCHandle, (ushort)64, 0, 0, eMethodCodes.Set, DataTypes.Blob, (short)str.Length, str.Length)
+            return new sMsg(cObcom.uPCHandle, cObcom.uDOM_PCHandle, 64, 0, 0, eMethodCodes.Set, DataTypes.Blob, (short)str.Length, str.Length)
                    { Data = asciiEncode.GetBytes(str) };
         }
         public static sMsg MakeErrorMessage(string str, uint uDestination)
         {
             Encoding asciiEncode = Encoding.ASCII;
-            return new sMsg(cObcom.uPCHandle, cObcom.uDOM_PCHandle, (ushort)65, 0, 0, eMethodCodes.Set, DataTypes.Blob, (short)str.Length, str.Length)
+            return new sMsg(cObcom.uPCHandle, cObcom.uDOM_PCHandle, 65, 0, 0, eMethodCodes.Set, DataTypes.Blob, (short)str.Length, str.Length)
                     { Data = asciiEncode.GetBytes(str) };
         }
         public static uint MakeMethodKey(ushort mindex, int voice, int layer)
@@ -951,11 +951,11 @@ namespace ObcomLib
         }
         private static DataTypes GetDataTypeFromMethod(uint uMethod)
         {
-            return (DataTypes)(int)((uMethod & uTypeMask) >> uTypeShift);
+            return (DataTypes)((uMethod & uTypeMask) >> uTypeShift);
         }
         public static uint GetDataTypeShifted(DataTypes uDataType)
         {
-            return (uint)(int)uDataType << uTypeShift;
+            return (uint)uDataType << uTypeShift;
         }
         private static ushort GetLayer(uint fullmethod)
         {
@@ -968,7 +968,7 @@ namespace ObcomLib
         private static eMethodCodes GetMethodCode(uint method)
         {
             method >>= uMcodeShift;
-            return (eMethodCodes)(int)(method & uMethodCodeMask);
+            return (eMethodCodes)(method & uMethodCodeMask);
         }
         public static uint GetMethodCodeShifted(eMethodCodes uMethodCode)
         {
