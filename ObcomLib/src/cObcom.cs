@@ -822,8 +822,8 @@ namespace ObcomLib
         }
         public void HonorAssignmentsInternal(uint methodKey)
         {
-            const bool andInternal = false;
-            HonorAssignments(methodKey, andInternal);
+            const bool andExternal = false;
+            HonorAssignments(methodKey, andExternal);
         }
         public bool MethodExists(uint methodKey)
         {
