@@ -522,10 +522,10 @@ namespace ObcomLib
       // Assignments to PC handles are kept.
       for (int i = AlAssignments.Count - 1; i >= 0; i--)
       {
-        sAssignment rea = AlAssignments[i];
-        if (!cObcom.IsPcHandle(rea.Destination)) // Check handle... Pc or Device?
+        sAssignment assignment = AlAssignments[i];
+        if (!cObcom.IsPcHandle(assignment.Destination)) // Check handle... Pc or Device?
         {
-          AlAssignments.Remove(rea);
+          AlAssignments.Remove(assignment);
         }
       }
     }
@@ -543,8 +543,8 @@ namespace ObcomLib
         bItemDeleted = false;
         for (int i = 0; i < AlAssignments.Count; i++)
         {
-          sAssignment rea = AlAssignments[i];
-          if (rea.Destination == uDestHandle && rea.MethodKey == uDestMethodKey)
+          sAssignment assignment = AlAssignments[i];
+          if (assignment.Destination == uDestHandle && assignment.MethodKey == uDestMethodKey)
           {
             AlAssignments.RemoveAt(i);
             bItemDeleted = true;
@@ -573,11 +573,11 @@ namespace ObcomLib
       // The duplicate check ignores delivery service, so a second request that differs only in
       // delivery service keeps the first one.
       bool bFound = false;
-      foreach (sAssignment rea in AlAssignments)
+      foreach (sAssignment assignment in AlAssignments)
       {
-        if (rea.Destination == uDestHandle &&
-            rea.MethodKey == uDestMethodKey &&
-            rea.MethodCode == methodCode && rea.DataType == dataType)
+        if (assignment.Destination == uDestHandle &&
+            assignment.MethodKey == uDestMethodKey &&
+            assignment.MethodCode == methodCode && assignment.DataType == dataType)
         {
           bFound = true;
           break;
