@@ -80,16 +80,16 @@ namespace Grouping
    {
     // The array is sized by the highest key, so gaps between keys stay null; with keys 0, 1 and 3
     // it has four slots and slot 2 is null.
-    int maxVoice = 0;
+    int maxLinkIndex = 0;
     foreach(int linkIndex in Links.Keys)
     {
-     if(linkIndex > maxVoice) maxVoice = linkIndex;
+     if(linkIndex > maxLinkIndex) maxLinkIndex = linkIndex;
     }
 
     // Only key 0, or no links at all, gives null rather than an array.
-    if(maxVoice > 0)
+    if(maxLinkIndex > 0)
     {
-     cObcom[] obComs = new cObcom[maxVoice + 1];
+     cObcom[] obComs = new cObcom[maxLinkIndex + 1];
      foreach(int linkIndex in Links.Keys)
      {
       obComs[linkIndex] = Links[linkIndex].ObCom;
