@@ -555,7 +555,7 @@ namespace Grouping
      uint paramCategories = GetParamCategories(netNodeModule.NetNode);
      // Removing a node clears its categories for this group to 0 instead of keeping the stored
      // value.
-     netNodeModule.NetNode.SetGroupParamCategories(GroupNumber - 1, (uint)(adding ? paramCategories : 0));
+     netNodeModule.NetNode.SetGroupParamCategories(GroupNumber - 1, adding ? paramCategories : 0);
     }
     else if(cNetNode.ViewModeNowOrRequested() == DevicesViewType.ModuleView)
     {
