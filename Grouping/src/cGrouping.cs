@@ -13,7 +13,7 @@ namespace Grouping
   /// <summary>
   /// Sixteen slots; a group's number is its slot index plus one, so numbers run from 1 to 16.
   /// </summary>
-  private static cGroup[] groups = new cGroup[16];
+  private static cGroup[] groups = new cGroup[PodConst.PodConst.DeviceGroupsMax];
 
   public static cGroup[] Groups
   {
@@ -63,7 +63,7 @@ namespace Grouping
   /// </returns>
   public static cGroup NextGroup()
   {
-   for(int group = 0; group < 16; group++)
+   for(int group = 0; group < PodConst.PodConst.DeviceGroupsMax; group++)
    {
     if(Groups[group] == null)
     {
@@ -87,7 +87,7 @@ namespace Grouping
     return false;
    }
 
-   for(int group = 0; group < 16; group++)
+   for(int group = 0; group < PodConst.PodConst.DeviceGroupsMax; group++)
    {
     // Matched by reference, so only the same object is cleared from its slot.
     if(Groups[group] == groupToRemove)
