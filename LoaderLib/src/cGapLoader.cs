@@ -278,7 +278,7 @@ namespace LoaderLib
                 int index = 0;
                 // First header word is the image size in bytes without the 12-byte header; for
                 // example, Length 100 gives 388.
-                auData[index++] = cObcom.ReverseEndian((UInt32)(i * 4 - 12));
+                auData[index++] = cObcom.ReverseEndian((UInt32)(i * 4 - IMAGE_HEADER_BYTES));
                 auData[index++] = cObcom.ReverseEndian(checksum);
                 auData[index++] = cObcom.ReverseEndian((UInt32)(Param));
 
@@ -323,7 +323,7 @@ namespace LoaderLib
             // destination.
             sMsg msg = new sMsg(0);			// no data
             msg.Source = sourceHandle;
-            msg.Destination = 0xFF000001u;
+            msg.Destination = cObcom.uDOM_PCHandle;
             msg.Mindex = 0x43;
             msg.DataType = DataTypes.STR_TYPE;
             msg.MethodCode = eMethodCodes.TELL;
@@ -334,7 +334,7 @@ namespace LoaderLib
             OnRouteMessage(new RouteMessageEventArgs(msg));
 
             msg = new sMsg(12);			//12 bytes for the image code and model
-            msg.Source = 0xFF000001u;            // Temporary code
+            msg.Source = cObcom.uDOM_PCHandle;            // Temporary code
             msg.Destination = (1u | destHandle);
             msg.Mindex = 0xC;
             msg.DataType = DataTypes.STR_TYPE;
@@ -343,12 +343,12 @@ namespace LoaderLib
             msg.Layer = 0;
 
             uint messageId = 66u;
-            uint source = 0xFF000001u;
+            uint source = cObcom.uDOM_PCHandle;
             // Second message sends the device a plant assignment with message id 66.
             msg.Data = cObcom.PlantAssignToBytes(source, messageId, 0, 0, DataTypes.CLASS_TYPE);
             OnRouteMessage(new RouteMessageEventArgs(msg));
 
-            msg.Source = 0xFF000001u;            // Temporary code
+            msg.Source = cObcom.uDOM_PCHandle;            // Temporary code
             msg.Destination = (1u | destHandle);
             msg.Mindex = 0xC;
             msg.DataType = DataTypes.NUL_TYPE;
