@@ -209,7 +209,7 @@ namespace LoaderLib
                         {
                             isReset = false;
                         }
-                        else if (panelModelNumber == 1169 || panelModelNumber == 1104 || panelModelNumber == 1103 || panelModelNumber == 1102 || panelModelNumber == 1252) // SX/BCR2 etc
+                        else if (panelModelNumber == (int)PodConst.ModelTypes.Gap4OutPridetec || panelModelNumber == (int)PodConst.ModelTypes.Gap6OutStandard || panelModelNumber == (int)PodConst.ModelTypes.Gap4OutStandard || panelModelNumber == (int)PodConst.ModelTypes.Gap6OutPridetec || panelModelNumber == (int)PodConst.ModelTypes.Gap6OutWeldeVan) // SX/BCR2 etc
                         {
                             // For these models with a device version below 1130, the user is told
                             // to power cycle; only Cancel aborts, any other answer goes on.
