@@ -370,7 +370,7 @@ namespace LoaderLib
                 // A plain XOR of the words, so swapping two words gives the same result.
                 checksum = checksum ^ auData[n];
             }
-            return (UInt32)checksum;
+            return checksum;
         }
         /// <summary>
         /// Construct a message to send the image packet
@@ -382,7 +382,7 @@ namespace LoaderLib
         /// <param name="destHandle">Destination... of the device pointer in the PC</param>
         void SendImage(Byte[] abyData, Int32 byteOffset, Int32 length, UInt32 sourceHandle, UInt32 destHandle)
         {
-            sMsg msg = new sMsg((Int32)length + 4);
+            sMsg msg = new sMsg(length + 4);
             msg.Source = sourceHandle;
             msg.Destination = (1u | destHandle);
             msg.Mindex = 0xD;
