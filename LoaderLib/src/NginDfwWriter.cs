@@ -22,15 +22,15 @@ namespace LoaderLib
 			try
 			{
 				SubImage tempSubFile;
-				long e;
+				long padding;
 
 				using (Stream stream = File.Open(fileLoc, FileMode.Open))
 				{
 					tempSubFile = new SubImage(ftype) {Version = version};
 					// Pads to the next 1024-byte boundary; a length already on a boundary still
 					// gets a full extra 1024 bytes, e.g. 2048 becomes 3072 and 2000 becomes 2048.
-					e = ((1024) - (stream.Length % 1024));
-					tempSubFile.byData = new byte[stream.Length + e];
+					padding = ((1024) - (stream.Length % 1024));
+					tempSubFile.byData = new byte[stream.Length + padding];
 					// A single Read is assumed to fill the whole file length.
 					stream.Read(tempSubFile.byData, 0, (int) stream.Length);
 
