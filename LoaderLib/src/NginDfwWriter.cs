@@ -55,7 +55,7 @@ namespace LoaderLib
 		public bool WriteToFile(string fileLoc)
 		{
 			byte[] flashSignature = null;
-			uint tempFirmwareSig = 0;
+			uint mainImageLength = 0;
 
 			try
 			{
@@ -75,7 +75,7 @@ namespace LoaderLib
 
 							if (image.Imagetype == ImageType.Main)
 							{
-								tempFirmwareSig = (uint) image.byData.Length;
+								mainImageLength = (uint) image.byData.Length;
 								flashSignature = WriteFlashSignature(image.byData);
 							}
 
@@ -92,9 +92,9 @@ namespace LoaderLib
 
 						// The trailer holds the padded main image length and its 16-byte flash
 						// signature, written only when a Main image exists.
-						if (tempFirmwareSig != 0)
+						if (mainImageLength != 0)
 						{
-							writer.Write(tempFirmwareSig);
+							writer.Write(mainImageLength);
 						}
 
 						if (flashSignature != null)
