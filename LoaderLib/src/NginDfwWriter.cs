@@ -193,7 +193,7 @@ namespace LoaderLib
 			int numberOfFiles = SubImages.Count;
 
 			// 13bytes per file (3 Ascii chars, 4 bytes for data start address, 4 bytes for data size, 2 bytes for firmware version).
-			totalHeaderSize = (uint) ((numberOfFiles*13) + (3 + 4 + 2));
+			totalHeaderSize = (uint) ((numberOfFiles*SUBHEADER_BYTES) + HEADER_BYTES);
 
 			// data start offset = all previously added files + header.
 			for (int i = 0; i < index; i++)
