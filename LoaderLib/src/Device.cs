@@ -8,9 +8,9 @@ namespace LoaderLib
 	/// </summary>
 	public class Device
 	{
-		private readonly StackLib.cNetNode cNode;
+		private readonly StackLib.cNetNode netNode;
 
-		private readonly StackLib.cNetwork cNetwork;
+		private readonly StackLib.cNetwork network;
 
 		private bool bFinishedLoading = false;
 
@@ -26,8 +26,8 @@ namespace LoaderLib
 
 		public Device(StackLib.cNetNode node, StackLib.cNetwork nwork)
 		{
-			cNetwork = nwork;
-			cNode = node;
+			network = nwork;
+			netNode = node;
 		}
 
 		public void reset_failtimer()
@@ -55,12 +55,12 @@ namespace LoaderLib
 
 		public StackLib.cNetNode NetNode
 		{
-			get { return cNode; }
+			get { return netNode; }
 		}
 
 		public StackLib.cNetwork Network
 		{
-			get { return cNetwork; }
+			get { return network; }
 		}
 	}
 }
