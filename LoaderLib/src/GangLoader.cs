@@ -62,7 +62,7 @@ namespace LoaderLib
         // Update events
         public delegate void ProgressbarUpdateEventHandler(int progress, LoaderStatus status, cNetNode node);
         public event ProgressbarUpdateEventHandler ProgressbarUpdateEvent;
-        public delegate void StartFirmwareUpdateEventHandler(cNetNode node, bool periodics, bool firsttime);
+        public delegate void StartFirmwareUpdateEventHandler(cNetNode node, bool gang, bool firsttime);
         public event StartFirmwareUpdateEventHandler StartFirmwareUpdateEvent;
         public delegate void FirmwareUpdateCompleteEventHandler(object sender, FirmwareUpdateCompleteEventArgs args);
         public event FirmwareUpdateCompleteEventHandler FirmwareUpdateCompleteEvent;
@@ -160,9 +160,9 @@ namespace LoaderLib
             if (ProgressbarUpdateEvent != null) ProgressbarUpdateEvent(progress, status, node);
         }
 
-        protected void StartFirmwareUpdate(cNetNode node, bool periodics, bool firstTime)
+        protected void StartFirmwareUpdate(cNetNode node, bool gang, bool firstTime)
         {
-            if (StartFirmwareUpdateEvent != null) StartFirmwareUpdateEvent(node, periodics, firstTime);
+            if (StartFirmwareUpdateEvent != null) StartFirmwareUpdateEvent(node, gang, firstTime);
         }
 
         /// <summary>
