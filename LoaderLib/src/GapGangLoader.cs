@@ -136,10 +136,7 @@ namespace LoaderLib
 								GangUpdateTimer.Stop();
 							}
 
-						    cNetNode netnode = device.NetNode;
-						    bool gang = true;
-						    bool firstdevice = _firstdevice;
-                            StartFirmwareUpdate(netnode, gang, firstdevice);
+                            StartFirmwareUpdate(device.NetNode, true, _firstdevice);
 
 						    if (!ContinueOk)
 						    {
