@@ -364,14 +364,14 @@ namespace PodConst
 
 		internal static byte ToHoverByte(byte colorByte, bool subtle = false)
 		{
-			var OFFSET = subtle ? 10 : HOVER_OFFSET;
+			var offset = subtle ? 10 : HOVER_OFFSET;
 			if (colorByte >= MAX_COLOR_BYTE)
 			{
 				// Bytes at 235 or above are darkened instead, since adding the offset could pass
 				// 255 and wrap.
-				return (byte)(colorByte - OFFSET);
+				return (byte)(colorByte - offset);
 			}
-			return (byte)(colorByte + OFFSET);
+			return (byte)(colorByte + offset);
 		}
 		#endregion
 
