@@ -22,15 +22,15 @@ namespace LoaderLib
 			try
 			{
 				SubImage tempSubFile;
-				long e;
+				long padding;
 
 				using (Stream stream = File.Open(fileLoc, FileMode.Open))
 				{
 					tempSubFile = new SubImage(ftype) {Version = version};
 					// Pads to the next 1024-byte boundary; a length already on a boundary still
 					// gets a full extra 1024 bytes, e.g. 2048 becomes 3072 and 2000 becomes 2048.
-					e = ((1024) - (stream.Length % 1024));
-					tempSubFile.byData = new byte[stream.Length + e];
+					padding = ((1024) - (stream.Length % 1024));
+					tempSubFile.byData = new byte[stream.Length + padding];
 					// A single Read is assumed to fill the whole file length.
 					stream.Read(tempSubFile.byData, 0, (int) stream.Length);
 
@@ -55,7 +55,7 @@ namespace LoaderLib
 		public bool WriteToFile(string fileLoc)
 		{
 			byte[] flashSignature = null;
-			uint tempFirmwareSig = 0;
+			uint mainImageLength = 0;
 
 			try
 			{
@@ -75,7 +75,7 @@ namespace LoaderLib
 
 							if (image.Imagetype == ImageType.Main)
 							{
-								tempFirmwareSig = (uint) image.byData.Length;
+								mainImageLength = (uint) image.byData.Length;
 								flashSignature = WriteFlashSignature(image.byData);
 							}
 
@@ -92,9 +92,9 @@ namespace LoaderLib
 
 						// The trailer holds the padded main image length and its 16-byte flash
 						// signature, written only when a Main image exists.
-						if (tempFirmwareSig != 0)
+						if (mainImageLength != 0)
 						{
-							writer.Write(tempFirmwareSig);
+							writer.Write(mainImageLength);
 						}
 
 						if (flashSignature != null)
@@ -193,7 +193,7 @@ namespace LoaderLib
 			int numberOfFiles = SubImages.Count;
 
 			// 13bytes per file (3 Ascii chars, 4 bytes for data start address, 4 bytes for data size, 2 bytes for firmware version).
-			totalHeaderSize = (uint) ((numberOfFiles*13) + (3 + 4 + 2));
+			totalHeaderSize = (uint) ((numberOfFiles*SUBHEADER_BYTES) + HEADER_BYTES);
 
 			// data start offset = all previously added files + header.
 			for (int i = 0; i < index; i++)

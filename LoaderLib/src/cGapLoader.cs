@@ -209,7 +209,7 @@ namespace LoaderLib
                         {
                             isReset = false;
                         }
-                        else if (panelModelNumber == 1169 || panelModelNumber == 1104 || panelModelNumber == 1103 || panelModelNumber == 1102 || panelModelNumber == 1252) // SX/BCR2 etc
+                        else if (panelModelNumber == (int)PodConst.ModelTypes.Gap4OutPridetec || panelModelNumber == (int)PodConst.ModelTypes.Gap6OutStandard || panelModelNumber == (int)PodConst.ModelTypes.Gap4OutStandard || panelModelNumber == (int)PodConst.ModelTypes.Gap6OutPridetec || panelModelNumber == (int)PodConst.ModelTypes.Gap6OutWeldeVan) // SX/BCR2 etc
                         {
                             // For these models with a device version below 1130, the user is told
                             // to power cycle; only Cancel aborts, any other answer goes on.
@@ -278,7 +278,7 @@ namespace LoaderLib
                 int index = 0;
                 // First header word is the image size in bytes without the 12-byte header; for
                 // example, Length 100 gives 388.
-                auData[index++] = cObcom.ReverseEndian((UInt32)(i * 4 - 12));
+                auData[index++] = cObcom.ReverseEndian((UInt32)(i * 4 - IMAGE_HEADER_BYTES));
                 auData[index++] = cObcom.ReverseEndian(checksum);
                 auData[index++] = cObcom.ReverseEndian((UInt32)(Param));
 
@@ -323,7 +323,7 @@ namespace LoaderLib
             // destination.
             sMsg msg = new sMsg(0);			// no data
             msg.Source = sourceHandle;
-            msg.Destination = 0xFF000001u;
+            msg.Destination = cObcom.uDOM_PCHandle;
             msg.Mindex = 0x43;
             msg.DataType = DataTypes.STR_TYPE;
             msg.MethodCode = eMethodCodes.TELL;
@@ -334,7 +334,7 @@ namespace LoaderLib
             OnRouteMessage(new RouteMessageEventArgs(msg));
 
             msg = new sMsg(12);			//12 bytes for the image code and model
-            msg.Source = 0xFF000001u;            // Temporary code
+            msg.Source = cObcom.uDOM_PCHandle;            // Temporary code
             msg.Destination = (1u | destHandle);
             msg.Mindex = 0xC;
             msg.DataType = DataTypes.STR_TYPE;
@@ -343,12 +343,12 @@ namespace LoaderLib
             msg.Layer = 0;
 
             uint messageId = 66u;
-            uint source = 0xFF000001u;
+            uint source = cObcom.uDOM_PCHandle;
             // Second message sends the device a plant assignment with message id 66.
             msg.Data = cObcom.PlantAssignToBytes(source, messageId, 0, 0, DataTypes.CLASS_TYPE);
             OnRouteMessage(new RouteMessageEventArgs(msg));
 
-            msg.Source = 0xFF000001u;            // Temporary code
+            msg.Source = cObcom.uDOM_PCHandle;            // Temporary code
             msg.Destination = (1u | destHandle);
             msg.Mindex = 0xC;
             msg.DataType = DataTypes.NUL_TYPE;
@@ -370,7 +370,7 @@ namespace LoaderLib
                 // A plain XOR of the words, so swapping two words gives the same result.
                 checksum = checksum ^ auData[n];
             }
-            return (UInt32)checksum;
+            return checksum;
         }
         /// <summary>
         /// Construct a message to send the image packet
@@ -382,7 +382,7 @@ namespace LoaderLib
         /// <param name="destHandle">Destination... of the device pointer in the PC</param>
         void SendImage(Byte[] abyData, Int32 byteOffset, Int32 length, UInt32 sourceHandle, UInt32 destHandle)
         {
-            sMsg msg = new sMsg((Int32)length + 4);
+            sMsg msg = new sMsg(length + 4);
             msg.Source = sourceHandle;
             msg.Destination = (1u | destHandle);
             msg.Mindex = 0xD;

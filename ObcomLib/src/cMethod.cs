@@ -112,7 +112,7 @@ namespace ObcomLib
 
       if (uObcomType == DataTypes.mS)
       {
-        Param = -8004;
+        Param = PodConst.PodConst.LogZeroMilliseconds;
       }
     }
     #endregion Constructor
@@ -522,10 +522,10 @@ namespace ObcomLib
       // Assignments to PC handles are kept.
       for (int i = AlAssignments.Count - 1; i >= 0; i--)
       {
-        sAssignment rea = AlAssignments[i];
-        if (!cObcom.IsPcHandle(rea.Destination)) // Check handle... Pc or Device?
+        sAssignment assignment = AlAssignments[i];
+        if (!cObcom.IsPcHandle(assignment.Destination)) // Check handle... Pc or Device?
         {
-          AlAssignments.Remove(rea);
+          AlAssignments.Remove(assignment);
         }
       }
     }
@@ -543,8 +543,8 @@ namespace ObcomLib
         bItemDeleted = false;
         for (int i = 0; i < AlAssignments.Count; i++)
         {
-          sAssignment rea = AlAssignments[i];
-          if (rea.Destination == uDestHandle && rea.MethodKey == uDestMethodKey)
+          sAssignment assignment = AlAssignments[i];
+          if (assignment.Destination == uDestHandle && assignment.MethodKey == uDestMethodKey)
           {
             AlAssignments.RemoveAt(i);
             bItemDeleted = true;
@@ -573,11 +573,11 @@ namespace ObcomLib
       // The duplicate check ignores delivery service, so a second request that differs only in
       // delivery service keeps the first one.
       bool bFound = false;
-      foreach (sAssignment rea in AlAssignments)
+      foreach (sAssignment assignment in AlAssignments)
       {
-        if (rea.Destination == uDestHandle &&
-            rea.MethodKey == uDestMethodKey &&
-            rea.MethodCode == methodCode && rea.DataType == dataType)
+        if (assignment.Destination == uDestHandle &&
+            assignment.MethodKey == uDestMethodKey &&
+            assignment.MethodCode == methodCode && assignment.DataType == dataType)
         {
           bFound = true;
           break;
@@ -787,7 +787,7 @@ namespace ObcomLib
           // Assignments whose device handle is 0x7FFF0000 are followed only when the message came
           // from a PC handle.
           if (cObcom.GetDeviceHandle(assignment.Destination)
-              != 0x7FFF0000u || cObcom.IsPcHandle(originalMsg.Source))
+              != cObcom.uBroadcastHandle || cObcom.IsPcHandle(originalMsg.Source))
           {
             // Without andExternal, only PC destinations receive copies.
             if (andExternal || cObcom.IsPcHandle(assignment.Destination))
@@ -810,7 +810,7 @@ namespace ObcomLib
                   {
                     actualMethodCodeToSend = originalMsg.MethodCode;
                   }
-                  msgToSend = new sMsg((uint)0, assignment.Destination, cObcom.MindexFromKey(assignment.MethodKey),
+                  msgToSend = new sMsg(0, assignment.Destination, cObcom.MindexFromKey(assignment.MethodKey),
                                        cObcom.VoiceFromKey(assignment.MethodKey), cObcom.LayerFromKey(
                                        assignment.MethodKey), actualMethodCodeToSend,
                                        assignment.DataType, Param, 0);

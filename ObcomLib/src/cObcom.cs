@@ -71,8 +71,8 @@ namespace ObcomLib
                                 for (int i = 0; i < numMessage; i++)
                                 {
                                     sMsg newMessage = new sMsg(0);
-                                    newMessage.Source = (uint)(cObcom.ReverseEndian(binaryReader.ReadUInt16())) | sourceSpec;
-                                    newMessage.Destination = (uint)(cObcom.ReverseEndian(binaryReader.ReadUInt16())) | destSpec;
+                                    newMessage.Source = cObcom.ReverseEndian(binaryReader.ReadUInt16()) | sourceSpec;
+                                    newMessage.Destination = cObcom.ReverseEndian(binaryReader.ReadUInt16()) | destSpec;
                                     uint fullmethod = cObcom.ReverseEndian(binaryReader.ReadUInt32());
                                     newMessage.Mindex = cObcom.GetMindex(fullmethod);
                                     newMessage.MethodCode = cObcom.GetMethodCode(fullmethod);
@@ -272,7 +272,7 @@ namespace ObcomLib
         public static eAssignmentTypes GetAssignmentType(uint uProtocolType)
         {
             uProtocolType >>= nObcomHeaderSize;
-            return (eAssignmentTypes)(int)uProtocolType;
+            return (eAssignmentTypes)uProtocolType;
         }
         public static bool SupportsMultiMessageReception(uint uProtocolType)
         {
@@ -281,7 +281,7 @@ namespace ObcomLib
         }
         public static uint GetDeviceAddress(uint uHandle)
         {
-            return (uHandle & uDeviceAddressMask) >> 16;
+            return (uHandle & uDeviceAddressMask) >> uDeviceAddressShift;
         }
         public static uint GetDeviceHandle(uint uHandle)
         {
@@ -296,7 +296,7 @@ namespace ObcomLib
                 if (len >= 2)
                 {
                     uHandle = 256U * aby[0] + aby[1];
-                    uHandle <<= 16;
+                    uHandle <<= uDeviceAddressShift;
                 }
             }
             return uHandle;
@@ -335,13 +335,13 @@ namespace ObcomLib
         public static sMsg MakeDebugMessage(string str)
         {
             Encoding asciiEncode = Encoding.ASCII;
-            return new sMsg(cObcom.uPCHandle, cObcom.uDOM_PCHandle, (ushort)64, 0, 0, eMethodCodes.Set, DataTypes.Blob, (short)str.Length, str.Length)
+            return new sMsg(cObcom.uPCHandle, cObcom.uDOM_PCHandle, 64, 0, 0, eMethodCodes.Set, DataTypes.Blob, (short)str.Length, str.Length)
                    { Data = asciiEncode.GetBytes(str) };
         }
         public static sMsg MakeErrorMessage(string str, uint uDestination)
         {
             Encoding asciiEncode = Encoding.ASCII;
-            return new sMsg(cObcom.uPCHandle, cObcom.uDOM_PCHandle, (ushort)65, 0, 0, eMethodCodes.Set, DataTypes.Blob, (short)str.Length, str.Length)
+            return new sMsg(cObcom.uPCHandle, cObcom.uDOM_PCHandle, 65, 0, 0, eMethodCodes.Set, DataTypes.Blob, (short)str.Length, str.Length)
                     { Data = asciiEncode.GetBytes(str) };
         }
         public static uint MakeMethodKey(ushort mindex, int voice, int layer)
@@ -822,8 +822,8 @@ namespace ObcomLib
         }
         public void HonorAssignmentsInternal(uint methodKey)
         {
-            const bool andInternal = false;
-            HonorAssignments(methodKey, andInternal);
+            const bool andExternal = false;
+            HonorAssignments(methodKey, andExternal);
         }
         public bool MethodExists(uint methodKey)
         {
@@ -951,11 +951,11 @@ namespace ObcomLib
         }
         private static DataTypes GetDataTypeFromMethod(uint uMethod)
         {
-            return (DataTypes)(int)((uMethod & uTypeMask) >> 24);
+            return (DataTypes)((uMethod & uTypeMask) >> uTypeShift);
         }
         public static uint GetDataTypeShifted(DataTypes uDataType)
         {
-            return (uint)(int)uDataType << 24;
+            return (uint)uDataType << uTypeShift;
         }
         private static ushort GetLayer(uint fullmethod)
         {
@@ -967,12 +967,12 @@ namespace ObcomLib
         }
         private static eMethodCodes GetMethodCode(uint method)
         {
-            method >>= 16;
-            return (eMethodCodes)(int)(method & 255u);
+            method >>= uMcodeShift;
+            return (eMethodCodes)(method & uMethodCodeMask);
         }
         public static uint GetMethodCodeShifted(eMethodCodes uMethodCode)
         {
-            return ((uint)uMethodCode) << 16;
+            return ((uint)uMethodCode) << uMcodeShift;
         }
         private static ushort GetMindex(uint methodKey)
         {
@@ -989,12 +989,12 @@ namespace ObcomLib
         }
         private static ushort GetVoice(uint fullmethod)
         {
-            return (ushort)((fullmethod & uMethodVoiceMask) >> 11);
+            return (ushort)((fullmethod & uMethodVoiceMask) >> nVoiceShift);
         }
         private static uint InsertMethodCode(uint uMethod, ushort uMethodCode)
         {
             uMethod &= 0xff00ffff;
-            uMethod |= ((uint)uMethodCode) << 16;
+            uMethod |= ((uint)uMethodCode) << uMcodeShift;
             return uMethod;
         }
         private static int nGetDataLength(sMsg msg)
