@@ -87,11 +87,12 @@ namespace LoaderLib
         // Start Firmware update
         public void StartGangFirmwareUpdate()
         {
-            // Every device is reset to Ready and its bar to zero before the timer runs, so the
-            // last run's status does not carry over.
+            // Every device is reset to Ready, not loaded, and its bar to zero before the timer
+            // runs, so the last run's status does not carry over.
             foreach (Device device in DevicesToBeUpdated)
             {
                 device.Status = LoaderStatus.Ready;
+                device.FinishedLoading = false;
                 if (ProgressbarUpdateEvent != null) ProgressbarUpdateEvent(0, device.Status, device.NetNode);
             }
 

@@ -167,6 +167,7 @@ namespace LoaderLib
 								_busyNetworks.Remove(device.Network);
 
 								// finally add into the device fail list											
+								device.reset_failtimer();
 								_deviceFailCheckList.Add(device);
                                 ProgressbarUpdate(0, device.Status, device.NetNode);
 								return;

@@ -206,6 +206,26 @@ namespace PodWare.Tests
                 Assert.True(ControlPanelTests.Until(() => Status(form) == "Gang update: 3 of 3 devices updated"));
                 Assert.All(jigs, jig => Assert.Equal(1200, jig.Version));
                 Assert.All(form.Devices.Items.Cast<ListViewItem>(), item => Assert.Equal("1.200", item.SubItems[3].Text));
+
+                // A second run on one loader: the device is not loaded again until it says so, and
+                // has its full time, though the first run used all but a second of it.
+                using (var loader = new GapGangLoader(nodes.Take(1).ToList(), form.VirtualNets))
+                {
+                    var completed = new List<LoaderStatus>();
+                    loader.StartFirmwareUpdateEvent += (node, gang, firstTime) => loader.ContinueOk = true;
+                    loader.FirmwareUpdateCompleteEvent += (sender, e) => completed.Add(e.LoaderStatus);
+                    Device device = loader.GetDevice(jigs[0].Handle);
+                    loader.StartGangFirmwareUpdate();
+                    Assert.True(ControlPanelTests.Until(() => device.Status == LoaderStatus.Programming));
+                    device.FinishedLoading = true;
+                    Assert.True(ControlPanelTests.Until(() => completed.Count == 1));
+                    device.FailTime = 1;
+                    loader.StartGangFirmwareUpdate();
+                    Assert.False(ControlPanelTests.Until(() => completed.Count == 2));
+                    device.FinishedLoading = true;
+                    Assert.True(ControlPanelTests.Until(() => completed.Count == 2));
+                    Assert.Equal(new[] { LoaderStatus.Sent, LoaderStatus.Sent }, completed.ToArray());
+                }
                 Close(form);
             }
         }
