@@ -1,6 +1,7 @@
 namespace LoaderLib
 {
 	using System;
+	using System.Configuration;
 	using System.Windows.Forms;
 
 	using PodConst;
@@ -23,14 +24,14 @@ namespace LoaderLib
 		#endregion
 
 		/// <summary>
-		///   Static string containing Ftp Password
+		///   Static string containing Ftp Password, from the settings
 		/// </summary>
-		private const string FtpPassword = "<ftp-password>";
+		private static readonly string FtpPassword = ConfigurationManager.AppSettings["NginFtpPassword"];
 
 		/// <summary>
-		///   Static string containing Ftp Username
+		///   Static string containing Ftp Username, from the settings
 		/// </summary>
-		private const string FtpUsername = "nginFTP";
+		private static readonly string FtpUsername = ConfigurationManager.AppSettings["NginFtpUsername"];
 
 		private uint _model;
 
